@@ -1,0 +1,1128 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace VegaPlayerLookup
+{
+    public partial class MAINFORM : Form
+    {
+
+		public MAINFORM()
+		{
+			Load += new EventHandler(MAINFORM_Load);
+			userID = "";
+			playerID = "";
+			facebookNameLink = "";
+			googleIdLink = "";
+			steamIdLink = "";
+			facebookApiToken = "";
+			// This call is required by the designer.
+			InitializeComponent();
+		}
+
+		string userID;
+		string playerID;
+		string facebookNameLink;
+		string googleIdLink;
+		string steamIdLink;
+		string facebookApiToken;
+
+		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
+		private void MAINFORM_Load(object sender, EventArgs e)
+		{
+			this.Show();
+			this.Focus();
+
+			secretFvfLbl.Hide();
+			secretDefenceLbl.Hide();
+			secretLblFarmer.Hide();
+			secretResourceLbl.Hide();
+
+			try
+			{
+				HttpWebRequest request = ((HttpWebRequest)WebRequest.Create("http://dratelor.example/dev/vega/lookupversion.txt"));
+				HttpWebResponse response = ((HttpWebResponse)request.GetResponse());
+				response.Close();
+			}
+			catch (WebException ex)
+			{
+				ProjectData.SetProjectError((Exception)ex);
+				WebException e2 = ex;
+				Interaction.MsgBox("You have no connection to Dratelor.example. Please raise an incident with Dratelor.", MsgBoxStyle.Critical, "Error!");
+				ProjectData.EndApp();
+				ProjectData.ClearProjectError();
+			}
+
+			facebookApiToken = Conversions.ToString(GetFacebookToken());
+			checkboxSecret.Checked = true;
+			checkboxSecret_CheckedChanged(RuntimeHelpers.GetObjectValue(sender));
+			input1.Select();
+		}
+
+		private void input1_KeyDown(object sender, KeyEventArgs e)
+		{
+			if (e.KeyCode == Keys.Return)
+			{
+				LogInButtonWithProgress1_Click(RuntimeHelpers.GetObjectValue(sender), e);
+				e.Handled = true;
+			}
+		}
+
+		public object LoadJSONSingle(object url, object data1)
+		{
+			object result;
+			try
+			{
+				WebRequest request = ((WebRequest)NewLateBinding.LateGet(null, typeof(WebRequest), "Create", new object[]
+				{
+					Operators.ConcatenateObject(url, data1)
+				}, null, null, null));
+				request.Credentials = CredentialCache.DefaultCredentials;
+				WebResponse response = request.GetResponse();
+				Console.WriteLine(((HttpWebResponse)response).StatusDescription);
+				Stream dataStream = response.GetResponseStream();
+				StreamReader reader = new StreamReader(dataStream);
+				string responseFromServer = reader.ReadToEnd();
+				Console.WriteLine(responseFromServer);
+				ArrayList items = JsonConvert.DeserializeObject<ArrayList>(responseFromServer);
+				reader.Close();
+				dataStream.Close();
+				response.Close();
+				result = items;
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				result = "Cannot retrieve.";
+				ProjectData.ClearProjectError();
+			}
+			return result;
+		}
+
+		private void input1_TextChanged(object sender, EventArgs e)
+		{
+			if (input1.Text.Contains("facebook"))
+			{
+				((LogInRadioButton)Controls.Find("radio2", true).GetValue(0)).Checked = true;
+			}
+		}
+
+		public object JSONAvatar(object url, object data1)
+		{
+			object result;
+			try
+			{
+				WebRequest request = ((WebRequest)NewLateBinding.LateGet(null, typeof(WebRequest), "Create", new object[]
+				{
+					Operators.ConcatenateObject(url, data1)
+				}, null, null, null));
+				request.Credentials = CredentialCache.DefaultCredentials;
+				WebResponse response = request.GetResponse();
+				Console.WriteLine(((HttpWebResponse)response).StatusDescription);
+				Stream dataStream = response.GetResponseStream();
+				StreamReader reader = new StreamReader(dataStream);
+				string responseFromServer = reader.ReadToEnd();
+				Console.WriteLine(responseFromServer);
+				reader.Close();
+				dataStream.Close();
+				response.Close();
+				result = responseFromServer;
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				result = "Cannot retrieve.";
+				ProjectData.ClearProjectError();
+			}
+			return result;
+		}
+
+		public object LoadJSONDouble(object url, object data1, object url2)
+		{
+			object result;
+			try
+			{
+				WebRequest request = ((WebRequest)NewLateBinding.LateGet(null, typeof(WebRequest), "Create", new object[]
+				{
+					Operators.ConcatenateObject(Operators.ConcatenateObject(url, data1), url2)
+				}, null, null, null));
+				request.Credentials = CredentialCache.DefaultCredentials;
+				WebResponse response = request.GetResponse();
+				Console.WriteLine(((HttpWebResponse)response).StatusDescription);
+				Stream dataStream = response.GetResponseStream();
+				StreamReader reader = new StreamReader(dataStream);
+				string responseFromServer = reader.ReadToEnd();
+				Console.WriteLine(responseFromServer);
+				object b = RuntimeHelpers.GetObjectValue(JsonConvert.DeserializeObject(responseFromServer));
+				reader.Close();
+				dataStream.Close();
+				response.Close();
+				result = b;
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				result = "Cannot retrieve.";
+				ProjectData.ClearProjectError();
+			}
+			return result;
+		}
+
+		private void LogInButtonWithProgress1_Click(object sender, EventArgs e)
+		{
+			submitBtn.Value = 0;
+			submitBtn.Refresh();
+
+			secretFvfLbl.Hide();
+			secretDefenceLbl.Hide();
+			secretLblFarmer.Hide();
+			secretResourceLbl.Hide();
+			// Clear strings ///
+			userID = "";
+			playerID = "";
+			//////////////////////////////////////////
+			// declare variables needed for master assessment //
+			int fvfWins = 0;
+			double fvfWinsPerc = 0;
+			string avatarlink = "";
+			int baseDefenceLoss = 0;
+			int fvfLoss = 0;
+			int fvfTotalfights = 0;
+			double basedefendate = 0;
+			string lastonline = "";
+			string level = "";
+			string medals = "";
+			string facebookIdLink = "";
+			string location = "";
+			string joined = "";
+			int baseAttWins = 0;
+			int baseAttLoss = 0;
+			string totaldefwinningresources = "";
+			int baseAttTotalfights = 0;
+			double baseattackgainedresource = 0;
+			string totalattackwinningresources = "";
+			int baseAttDraw = 0;
+			int baseDefValue = 0;
+			int basedefendTotalwins = 0;
+			int fvfdraw = 0;
+			var custom_id = input1.Text.ToString();
+			string playername = "";
+			double baseattackrate = 0;
+			int based_totalfights = 0;
+			string baserel = "";
+			string apiResponse3 = "";
+			//////////////////////////////////////////
+			bool facebookcode = false;
+			if (radio2.Checked)
+			{
+				try
+				{
+					string apiResponse1 = Conversions.ToString(JSONAvatar("http://dratelor.example/dev/vega/getFacebookID.php?url=", custom_id));
+					if (apiResponse1.Length > 1)
+					{
+						apiResponse3 = apiResponse1;
+						object responseJson = RuntimeHelpers.GetObjectValue(LoadJSONSingle("https://api.kixeye.com:443/api/v2/users?facebookIds=", apiResponse1));
+						object responseJson2 = RuntimeHelpers.GetObjectValue(LoadJSONSingle("https://api.kixeye.com:443/api/v2/user-games?gameId=YOUR_GAME_ID&facebookId=", apiResponse1));
+
+						if (responseJson.ToString().Length > 2)
+						{
+							foreach (var toks in (IEnumerable)RuntimeHelpers.GetObjectValue(responseJson))
+							{
+								object @object = RuntimeHelpers.GetObjectValue(toks);
+								var job3 = JObject.Parse(@object.ToString());
+								userID = job3.SelectToken("id").ToString();
+								facebookcode = true;
+								break;
+							}
+						}
+						else if (responseJson2.ToString().Length > 2)
+						{
+							foreach (var toks in (IEnumerable)RuntimeHelpers.GetObjectValue(responseJson2))
+							{
+								object @object = RuntimeHelpers.GetObjectValue(toks);
+								var k = JObject.Parse(@object.ToString());
+								playerID = k.SelectToken("playerId").ToString();
+								break;
+							}
+						}
+						else
+						{
+							Interaction.MsgBox("Cannot find player via Facebook. Possible Kixeye/mobile player only.", MsgBoxStyle.Information, "Sorry!");
+						}
+					}
+				}
+				catch (Exception ex)
+				{
+					ProjectData.SetProjectError(ex);
+					Exception ex2 = ex;
+					Interaction.MsgBox("Dratelor.example may be offline or the facebook profile does not play vega.", MsgBoxStyle.Exclamation, "Sorry!");
+					ProjectData.ClearProjectError();
+				}
+				try
+				{
+					object urlResponse;
+					if (facebookcode)
+					{
+						urlResponse = RuntimeHelpers.GetObjectValue(LoadJSONSingle("http://api.kixeye.com/api/v2/user-games?gameId=YOUR_GAME_ID&userId=", userID));
+					}
+					else
+					{
+						urlResponse = RuntimeHelpers.GetObjectValue(LoadJSONSingle("http://api.kixeye.com/api/v2/user-games?gameId=YOUR_GAME_ID&playerId=", playerID));
+					}
+					if (Operators.ConditionalCompareObjectGreater(NewLateBinding.LateGet(urlResponse, null, "Count", new object[0], null, null, null), 0, false))
+					{
+						foreach (var obj in (IEnumerable)RuntimeHelpers.GetObjectValue(urlResponse))
+						{
+							object lateReference = RuntimeHelpers.GetObjectValue(obj);
+							JObject jsonCode = JObject.Parse(lateReference.ToString());
+							if (Conversions.ToDouble(jsonCode.SelectToken("level")) > 0)
+							{
+								playername = jsonCode.SelectToken("alias").ToString();
+								lastonline = Conversions.ToString(ConvertUnixEpochTime(jsonCode.SelectToken("seen").ToString()));
+								medals = jsonCode.SelectToken("medals").ToString();
+								level = jsonCode.SelectToken("level").ToString();
+								userID = jsonCode.SelectToken("userId").ToString();
+								playerID = jsonCode.SelectToken("playerId").ToString();
+								submitBtn.Value = 25;
+								submitBtn.Refresh();
+								googleIdLink = "Google profile not recorded for this player.";
+								steamIdLink = "Steam profile not recorded for this player.";
+								object avatarResponse = RuntimeHelpers.GetObjectValue(JSONAvatar("http://api.kixeye.com:80/api/v2/users/", userID));
+								if (avatarResponse.ToString().Length > 0)
+								{
+									JObject o2 = JObject.Parse(Conversions.ToString(avatarResponse));
+									List<JToken> o2Children = o2.Children().ToList();
+									var o2ChildrenEnumerator = o2Children.GetEnumerator();
+									while (o2ChildrenEnumerator.MoveNext())
+									{
+										JProperty jproperty = (JProperty)o2ChildrenEnumerator.Current;
+										jproperty.CreateReader();
+										string name = jproperty.Name;
+										if (Operators.CompareString(name, "avatars", false) == 0)
+										{
+											var enumerator3 = jproperty.Values().GetEnumerator();
+											while (enumerator3.MoveNext())
+											{
+												JObject o3 = (JObject)enumerator3.Current;
+												string id = (string)o3["id"];
+												if (Operators.CompareString(id, "large", false) == 0)
+												{
+													if (o3["url"].ToString().Contains(".jpg"))
+													{
+														avatarlink = (string)o3["url"];
+													}
+													else
+													{
+														avatarlink = "https://cdn0.iconfinder.com/data/icons/huge-black-icons/96/Question.png";
+													}
+												}
+												else
+												{
+													avatarlink = "https://cdn0.iconfinder.com/data/icons/huge-black-icons/96/Question.png";
+												}
+											}
+										}
+										if (Operators.CompareString(jproperty.Name, "googleId", false) == 0)
+										{
+											googleIdLink = "http://plus.google.com/" + jproperty.Value.ToString();
+										}
+										if (Operators.CompareString(jproperty.Name, "steamId", false) == 0)
+										{
+											steamIdLink = "http://steamcommunity.com/profiles/" + jproperty.Value.ToString();
+										}
+									}
+								}
+								submitBtn.Value = 50;
+								submitBtn.Refresh();
+								if (userID.Length < 1)
+								{
+									return;
+								}
+								Console.WriteLine("Getting player tactical assessment...");
+								object TacticalFile = RuntimeHelpers.GetObjectValue(LoadJSONDouble("http://api.kixeye.com:80/api/v2/users/", userID, "/games/YOUR_GAME_ID"));
+
+								if (Operators.ConditionalCompareObjectGreater(NewLateBinding.LateGet(TacticalFile, null, "Count", new object[0], null, null, null), 0, false))
+								{
+									Dictionary<string, string> dict = new Dictionary<string, string>();
+									foreach (var v in ((IEnumerable)TacticalFile))
+									{
+										JProperty jp = (JProperty)v;
+										JTokenReader reader = (JTokenReader)jp.CreateReader();
+										dict.Add(jp.Name, (string)jp.Value);
+									}
+
+									if (dict.ContainsKey("planet")) { location = dict["planet"].ToString(); }
+									else { location = "Cannot locate."; }
+
+									joined = Conversions.ToString(ConvertUnixEpochTime(dict["since"]));
+									if (dict.ContainsKey("facebookId")) { facebookIdLink = dict["facebookId"]; }
+
+									if (int.TryParse(dict["baseAttackZynthium"], out int newInt) == true)
+									{
+
+										var AntiO = dict["baseAttackAntimatter"];
+										var MineralO = dict["baseAttackMineralOre"];
+										var HeliumO = dict["baseAttackHelium3"];
+										var ZyntO = dict["baseAttackZynthium"];
+
+										if (AntiO.ToString().Contains("-")) { AntiO = Conversions.ToString((Conversions.ToDouble(AntiO) * -1)); }
+										if (MineralO.ToString().Contains("-")) { MineralO = Conversions.ToString(Conversions.ToDouble(MineralO) * -1); }
+										if (HeliumO.ToString().Contains("-")) { HeliumO = Conversions.ToString((Conversions.ToDouble(HeliumO) * -1)); }
+										if (ZyntO.ToString().Contains("-")) { ZyntO = Conversions.ToString((Conversions.ToDouble(ZyntO) * -1)); }
+
+										checked
+										{
+											baseattackgainedresource = Convert.ToInt64(AntiO) + Convert.ToInt64(MineralO) + Convert.ToInt64(HeliumO) + Convert.ToInt64(ZyntO);
+										}
+
+										string g = "";
+										string g3 = "";
+										string m2 = "";
+										long baseattwinsresint = Convert.ToInt64(baseattackgainedresource);
+
+										int baseattnt = baseattwinsresint.ToString().Length;
+										while (baseattnt > 3)
+										{
+											g = Conversions.ToString(baseattwinsresint).Substring(0, baseattnt - 3);
+											g3 = Conversions.ToString(baseattwinsresint).Substring(baseattnt - 3, 3);
+											m2 = "," + g3 + m2;
+											baseattwinsresint = Conversions.ToLong(g);
+											Console.WriteLine(m2);
+											baseattnt = baseattwinsresint.ToString().Length;
+										}
+
+										if (Operators.CompareString(Conversions.ToString(baseattwinsresint), "", false) == 0)
+										{
+											m2 = m2.Substring(1, m2.Length);
+										}
+										else
+										{
+											m2 = Conversions.ToString(baseattwinsresint) + m2;
+										}
+										totalattackwinningresources = m2;
+									}
+
+									if (int.TryParse(dict["baseDefenceZynthium"], out newInt) == true)
+									{
+
+										var AntiO = dict["baseDefenceAntimatter"];
+										var MineralO = dict["baseDefenceMineralOre"];
+										var HeliumO = dict["baseDefenceHelium3"];
+										var ZyntO = dict["baseDefenceZynthium"];
+
+										if (AntiO.ToString().Contains("-")) { AntiO = Conversions.ToString((Conversions.ToDouble(AntiO) * -1)); }
+										if (MineralO.ToString().Contains("-")) { MineralO = Conversions.ToString(Conversions.ToDouble(MineralO) * -1); }
+										if (HeliumO.ToString().Contains("-")) { HeliumO = Conversions.ToString((Conversions.ToDouble(HeliumO) * -1)); }
+										if (ZyntO.ToString().Contains("-")) { ZyntO = Conversions.ToString((Conversions.ToDouble(ZyntO) * -1)); }
+
+										checked
+										{
+											baserel = Conversions.ToString(Convert.ToInt64(AntiO) + Convert.ToInt64(MineralO) + Convert.ToInt64(HeliumO) + Convert.ToInt64(ZyntO));
+										}
+
+										string g = "";
+										string g2 = "";
+										string m = "";
+										long baserelint = Convert.ToInt64(baserel);
+
+										int basedn = baserelint.ToString().Length;
+										while (basedn > 3)
+										{
+											g = Conversions.ToString(baserelint).Substring(0, basedn - 3);
+											g2 = Conversions.ToString(baserelint).Substring(basedn - 3, 3);
+											m = "," + g2 + m;
+											baserelint = Conversions.ToLong(g);
+											Console.WriteLine(m);
+											basedn = baserelint.ToString().Length;
+										}
+
+										if (Operators.CompareString(Conversions.ToString(baserelint), "", false) == 0)
+										{
+											m = m.Substring(1, m.Length);
+										}
+										else
+										{
+											m = Conversions.ToString(baserelint) + m;
+										}
+										totaldefwinningresources = m;
+									}
+
+									if (int.TryParse(dict["fleetWin"], out int i7) == true)
+									{
+										fvfWins = Conversions.ToInteger(dict["fleetWin"]);
+										fvfLoss = Conversions.ToInteger(dict["fleetLoss"]);
+										fvfTotalfights = fvfWins + fvfLoss;
+										fvfdraw = checked((int)(fvfTotalfights + Convert.ToInt64(dict["fleetDraw"])));
+										fvfWinsPerc = fvfTotalfights > 0 ? Math.Round((double)fvfWins / fvfTotalfights * 100) : 0;
+
+										fvfBar.Value = checked((int)Math.Round(fvfWinsPerc));
+										lblFvfWin.Text = Conversions.ToString(fvfWins);
+										lblFvfLoss.Text = Conversions.ToString(fvfLoss);
+										lblFvfTotal.Text = Conversions.ToString(fvfdraw);
+
+										if (fvfWinsPerc <= 24)
+										{
+											secretFvfLbl.Show();
+											fvfBar.ProgressColour = Color.FromArgb(242, 24, 24);
+										}
+										else if (fvfWinsPerc <= 49)
+										{
+											secretFvfLbl.Show();
+											fvfBar.ProgressColour = Color.FromArgb(230, 118, 44);
+										}
+										else if (fvfWinsPerc <= 74)
+										{
+											fvfBar.ProgressColour = Color.FromArgb(230, 174, 44);
+										}
+										else if (fvfWinsPerc <= 100)
+										{
+											fvfBar.ProgressColour = Color.FromArgb(28, 235, 69);
+										}
+									}
+
+									if (int.TryParse(dict["baseAttackWin"], out i7) == true)
+									{
+										baseAttWins = Conversions.ToInteger(dict["baseAttackWin"]);
+										baseAttLoss = Conversions.ToInteger(dict["baseAttackLoss"]);
+										baseAttTotalfights = baseAttWins + baseAttLoss;
+										baseAttDraw = checked((int)(baseAttTotalfights + Convert.ToInt64(dict["baseAttackDraw"])));
+										baseattackrate = baseAttTotalfights > 0 ? Math.Round((double)baseAttWins / baseAttTotalfights * 100) : 0;
+
+										baseattackBar.Value = checked((int)Math.Round(baseattackrate));
+										lblBasingWin.Text = Conversions.ToString(baseAttWins);
+										lblBasingLoss.Text = Conversions.ToString(baseAttLoss);
+										lblBasingTotal.Text = Conversions.ToString(baseAttDraw);
+
+										if (baseattackrate <= 24)
+										{
+											secretLblFarmer.Show();
+											baseattackBar.ProgressColour = Color.FromArgb(242, 24, 24);
+										}
+										else if (baseattackrate <= 49)
+										{
+											baseattackBar.ProgressColour = Color.FromArgb(230, 118, 44);
+										}
+										else if (baseattackrate <= 74)
+										{
+											baseattackBar.ProgressColour = Color.FromArgb(230, 174, 44);
+										}
+										else if (baseattackrate <= 100)
+										{
+											baseattackBar.ProgressColour = Color.FromArgb(28, 235, 69);
+										}
+									}
+
+									if (int.TryParse(dict["baseDefenceWin"], out i7) == true)
+									{
+										baseDefValue = Conversions.ToInteger(dict["baseDefenceWin"]);
+										baseDefenceLoss = Conversions.ToInteger(dict["baseDefenceLoss"]);
+										based_totalfights = baseDefValue + baseDefenceLoss;
+										basedefendTotalwins = checked((int)(based_totalfights + Convert.ToInt64(dict["baseDefenceDraw"])));
+										basedefendate = based_totalfights > 0 ? Math.Round((double)baseDefValue / based_totalfights * 100) : 0;
+										basedefendBar.Value = checked((int)Math.Round(basedefendate));
+										lblDefenceWin.Text = Conversions.ToString(baseDefValue);
+										lblDefenceLoss.Text = Conversions.ToString(baseDefenceLoss);
+										lblDefenceTotal.Text = Conversions.ToString(basedefendTotalwins);
+
+										if (basedefendate <= 24)
+										{
+											secretDefenceLbl.Show();
+											basedefendBar.ProgressColour = Color.FromArgb(242, 24, 24);
+										}
+										else if (basedefendate <= 49)
+										{
+											basedefendBar.ProgressColour = Color.FromArgb(230, 118, 44);
+										}
+										else if (basedefendate <= 74)
+										{
+											basedefendBar.ProgressColour = Color.FromArgb(230, 174, 44);
+										}
+										else if (basedefendate <= 100)
+										{
+											basedefendBar.ProgressColour = Color.FromArgb(28, 235, 69);
+										}
+									}
+								}
+								else
+								{
+									Interaction.MsgBox("Cannot find player via Facebook. Possible Kixeye/mobile player only.", MsgBoxStyle.Information, "Sorry!");
+								}
+
+								submitBtn.Value = 75;
+								submitBtn.Refresh();
+								Console.WriteLine("Now assessing facebook graph API..." + facebookIdLink.ToString());
+								if (apiResponse3.Length > 0)
+								{
+									object graphApiJson = RuntimeHelpers.GetObjectValue(LoadJSONDouble("https://graph.facebook.com/v2.6/", apiResponse3.ToString(), "?access_token=" + facebookApiToken.ToString()));
+									Console.WriteLine("Successfully retrieved response from graph API...");
+									if (graphApiJson.ToString().Length > 2 & graphApiJson.ToString().Contains("name"))
+									{
+
+										Dictionary<string, string> dictFacebook = new Dictionary<string, string>();
+
+										foreach (var v in ((IEnumerable)graphApiJson))
+										{
+											JProperty jp = (JProperty)v;
+											JTokenReader reader = (JTokenReader)jp.CreateReader();
+											dictFacebook.Add(jp.Name, (string)jp.Value);
+										}
+
+										facebookNameLink = "https://facebook.com/profile.php?id=" + apiResponse3;
+										Console.WriteLine("Attempting to assign facebook json...");
+										facebookIdLink = dictFacebook["name"];
+									}
+									else
+									{
+										facebookIdLink = "Cannot Find FB account.";
+									}
+
+									submitBtn.Value = 100;
+									submitBtn.Refresh();
+								}
+								else
+								{
+									facebookIdLink = "Cannot Find FB account.";
+								}
+							}
+							else
+							{
+								Interaction.MsgBox("Cannot find player via Facebook. Possible Kixeye/mobile player only.", MsgBoxStyle.Information, "Sorry!");
+								return;
+							}
+						}
+					}
+					else
+					{
+						Interaction.MsgBox("Player not found.", MsgBoxStyle.Exclamation, "Sorry!");
+					}
+					jsonFBNAME.Text = facebookIdLink;
+					jsonGoogleInfo.Text = googleIdLink;
+					jsonSteamInfo.Text = steamIdLink;
+					jsonJOINED.Text = joined;
+					jsonLocation.Text = location;
+					avatarBox.ImageLocation = avatarlink.ToString();
+					jsonNAME.Text = playername;
+					jsonONLINE.Text = lastonline;
+					jsonMEDALS.Text = medals;
+					jsonLEVEL.Text = level;
+					jsonPlayerID.Text = playerID;
+					jsonResourcesMilked.Text = totalattackwinningresources;
+					jsonResourcesTaken.Text = totaldefwinningresources;
+					if (baseattackgainedresource > 3e+09)
+					{
+						secretResourceLbl.Show();
+					}
+				}
+				catch (Exception ex)
+				{
+					ProjectData.SetProjectError(ex);
+					Exception ex3 = ex;
+					submitBtn.Value = 0;
+					submitBtn.Refresh();
+					Interaction.MsgBox("Cannot load player data. Possible alt or not a Vega Player.", MsgBoxStyle.Information, "Sorry!");
+					ProjectData.ClearProjectError();
+				}
+			}
+			else
+			{
+				try
+				{
+					object urlResponse = RuntimeHelpers.GetObjectValue(LoadJSONSingle("http://api.kixeye.com/api/v2/user-games?gameId=YOUR_GAME_ID&playerId=", custom_id));
+					if (Operators.ConditionalCompareObjectGreater(NewLateBinding.LateGet(urlResponse, null, "Count", new object[0], null, null, null), 0, false))
+					{
+						foreach (var obj in (IEnumerable)RuntimeHelpers.GetObjectValue(urlResponse))
+						{
+							object lateReference = RuntimeHelpers.GetObjectValue(obj);
+							JObject jsonCode = JObject.Parse(lateReference.ToString());
+							if (Conversions.ToDouble(jsonCode.SelectToken("level").ToString()) > 0)
+							{
+								playername = jsonCode.SelectToken("alias").ToString();
+								lastonline = Conversions.ToString(ConvertUnixEpochTime(jsonCode.SelectToken("seen").ToString()));
+								medals = jsonCode.SelectToken("medals").ToString();
+								level = jsonCode.SelectToken("level").ToString();
+								userID = jsonCode.SelectToken("userId").ToString();
+								playerID = jsonCode.SelectToken("playerId").ToString();
+								submitBtn.Value = 25;
+								submitBtn.Refresh();
+								googleIdLink = "Google profile not recorded for this player.";
+								steamIdLink = "Steam profile not recorded for this player.";
+								object avatarResponse = RuntimeHelpers.GetObjectValue(JSONAvatar("http://api.kixeye.com:80/api/v2/users/", userID));
+								if (avatarResponse.ToString().Length > 0)
+								{
+									JObject o2 = JObject.Parse(Conversions.ToString(avatarResponse));
+									List<JToken> o2Children = o2.Children().ToList();
+									var o2ChildrenEnumerator = o2Children.GetEnumerator();
+									while (o2ChildrenEnumerator.MoveNext())
+									{
+										JProperty jproperty = (JProperty)o2ChildrenEnumerator.Current;
+										jproperty.CreateReader();
+										string name = jproperty.Name;
+										if (Operators.CompareString(name, "avatars", false) == 0)
+										{
+											var enumerator3 = jproperty.Values().GetEnumerator();
+											while (enumerator3.MoveNext())
+											{
+												JObject o3 = (JObject)enumerator3.Current;
+												string id = (string)o3["id"];
+												if (Operators.CompareString(id, "large", false) == 0)
+												{
+													if (o3["url"].ToString().Contains(".jpg"))
+													{
+														avatarlink = (string)o3["url"];
+													}
+													else
+													{
+														avatarlink = "https://cdn0.iconfinder.com/data/icons/huge-black-icons/96/Question.png";
+													}
+												}
+												else
+												{
+													avatarlink = "https://cdn0.iconfinder.com/data/icons/huge-black-icons/96/Question.png";
+												}
+											}
+										}
+										if (Operators.CompareString(jproperty.Name, "googleId", false) == 0)
+										{
+											googleIdLink = "http://plus.google.com/" + jproperty.Value.ToString();
+										}
+										if (Operators.CompareString(jproperty.Name, "steamId", false) == 0)
+										{
+											steamIdLink = "http://steamcommunity.com/profiles/" + jproperty.Value.ToString();
+										}
+									}
+								}
+								submitBtn.Value = 50;
+								submitBtn.Refresh();
+								Console.WriteLine("Getting player tactical assessment...");
+								object TacticalFile = RuntimeHelpers.GetObjectValue(LoadJSONDouble("http://api.kixeye.com:80/api/v2/users/", userID, "/games/YOUR_GAME_ID"));
+
+								if (Operators.ConditionalCompareObjectGreater(NewLateBinding.LateGet(TacticalFile, null, "Count", new object[0], null, null, null), 0, false))
+								{
+									Dictionary<string, string> dict = new Dictionary<string, string>();
+									foreach (var v in ((IEnumerable)TacticalFile))
+									{
+										JProperty jp = (JProperty)v;
+										JTokenReader reader = (JTokenReader)jp.CreateReader();
+										dict.Add(jp.Name, (string)jp.Value);
+									}
+
+									if (dict.ContainsKey("planet")) { location = dict["planet"].ToString(); }
+									else { location = "Cannot locate."; }
+
+									joined = Conversions.ToString(ConvertUnixEpochTime(dict["since"]));
+									if (dict.ContainsKey("facebookId")) { facebookIdLink = dict["facebookId"]; }
+
+									if (int.TryParse(dict["baseAttackZynthium"], out int newInt) == true)
+									{
+
+										var AntiO = dict["baseAttackAntimatter"];
+										var MineralO = dict["baseAttackMineralOre"];
+										var HeliumO = dict["baseAttackHelium3"];
+										var ZyntO = dict["baseAttackZynthium"];
+
+										if (AntiO.ToString().Contains("-")) { AntiO = Conversions.ToString((Conversions.ToDouble(AntiO) * -1)); }
+										if (MineralO.ToString().Contains("-")) { MineralO = Conversions.ToString(Conversions.ToDouble(MineralO) * -1); }
+										if (HeliumO.ToString().Contains("-")) { HeliumO = Conversions.ToString((Conversions.ToDouble(HeliumO) * -1)); }
+										if (ZyntO.ToString().Contains("-")) { ZyntO = Conversions.ToString((Conversions.ToDouble(ZyntO) * -1)); }
+
+										checked
+										{
+											baseattackgainedresource = Convert.ToInt64(AntiO) + Convert.ToInt64(MineralO) + Convert.ToInt64(HeliumO) + Convert.ToInt64(ZyntO);
+										}
+
+										string g = "";
+										string g3 = "";
+										string m2 = "";
+										long baseattwinsresint = Convert.ToInt64(baseattackgainedresource);
+
+										int baseattnt = baseattwinsresint.ToString().Length;
+										while (baseattnt > 3)
+										{
+											g = Conversions.ToString(baseattwinsresint).Substring(0, baseattnt - 3);
+											g3 = Conversions.ToString(baseattwinsresint).Substring(baseattnt - 3, 3);
+											m2 = "," + g3 + m2;
+											baseattwinsresint = Conversions.ToLong(g);
+											Console.WriteLine(m2);
+											baseattnt = baseattwinsresint.ToString().Length;
+										}
+
+										if (Operators.CompareString(Conversions.ToString(baseattwinsresint), "", false) == 0)
+										{
+											m2 = m2.Substring(1, m2.Length);
+										}
+										else
+										{
+											m2 = Conversions.ToString(baseattwinsresint) + m2;
+										}
+										totalattackwinningresources = m2;
+									}
+
+									if (int.TryParse(dict["baseDefenceZynthium"], out newInt) == true)
+									{
+
+										var AntiO = dict["baseDefenceAntimatter"];
+										var MineralO = dict["baseDefenceMineralOre"];
+										var HeliumO = dict["baseDefenceHelium3"];
+										var ZyntO = dict["baseDefenceZynthium"];
+
+										if (AntiO.ToString().Contains("-")) { AntiO = Conversions.ToString((Conversions.ToDouble(AntiO) * -1)); }
+										if (MineralO.ToString().Contains("-")) { MineralO = Conversions.ToString(Conversions.ToDouble(MineralO) * -1); }
+										if (HeliumO.ToString().Contains("-")) { HeliumO = Conversions.ToString((Conversions.ToDouble(HeliumO) * -1)); }
+										if (ZyntO.ToString().Contains("-")) { ZyntO = Conversions.ToString((Conversions.ToDouble(ZyntO) * -1)); }
+
+										checked
+										{
+											baserel = Conversions.ToString(Convert.ToInt64(AntiO) + Convert.ToInt64(MineralO) + Convert.ToInt64(HeliumO) + Convert.ToInt64(ZyntO));
+										}
+
+										string g = "";
+										string g2 = "";
+										string m = "";
+										long baserelint = Convert.ToInt64(baserel);
+
+										int basedn = baserelint.ToString().Length;
+										while (basedn > 3)
+										{
+											g = Conversions.ToString(baserelint).Substring(0, basedn - 3);
+											g2 = Conversions.ToString(baserelint).Substring(basedn - 3, 3);
+											m = "," + g2 + m;
+											baserelint = Conversions.ToLong(g);
+											Console.WriteLine(m);
+											basedn = baserelint.ToString().Length;
+										}
+
+										if (Operators.CompareString(Conversions.ToString(baserelint), "", false) == 0)
+										{
+											m = m.Substring(1, m.Length);
+										}
+										else
+										{
+											m = Conversions.ToString(baserelint) + m;
+										}
+										totaldefwinningresources = m;
+									}
+
+									if (int.TryParse(dict["fleetWin"], out int i7) == true)
+									{
+										fvfWins = Conversions.ToInteger(dict["fleetWin"]);
+										fvfLoss = Conversions.ToInteger(dict["fleetLoss"]);
+										fvfTotalfights = fvfWins + fvfLoss;
+										fvfdraw = checked((int)(fvfTotalfights + Convert.ToInt64(dict["fleetDraw"])));
+										fvfWinsPerc = fvfTotalfights > 0 ? Math.Round((double)fvfWins / fvfTotalfights * 100) : 0;
+
+										fvfBar.Value = checked((int)Math.Round(fvfWinsPerc));
+										lblFvfWin.Text = Conversions.ToString(fvfWins);
+										lblFvfLoss.Text = Conversions.ToString(fvfLoss);
+										lblFvfTotal.Text = Conversions.ToString(fvfdraw);
+
+										if (fvfWinsPerc <= 24)
+										{
+											secretFvfLbl.Show();
+											fvfBar.ProgressColour = Color.FromArgb(242, 24, 24);
+										}
+										else if (fvfWinsPerc <= 49)
+										{
+											secretFvfLbl.Show();
+											fvfBar.ProgressColour = Color.FromArgb(230, 118, 44);
+										}
+										else if (fvfWinsPerc <= 74)
+										{
+											fvfBar.ProgressColour = Color.FromArgb(230, 174, 44);
+										}
+										else if (fvfWinsPerc <= 100)
+										{
+											fvfBar.ProgressColour = Color.FromArgb(28, 235, 69);
+										}
+									}
+
+									if (int.TryParse(dict["baseAttackWin"], out i7) == true)
+									{
+										baseAttWins = Conversions.ToInteger(dict["baseAttackWin"]);
+										baseAttLoss = Conversions.ToInteger(dict["baseAttackLoss"]);
+										baseAttTotalfights = baseAttWins + baseAttLoss;
+										baseAttDraw = checked((int)(baseAttTotalfights + Convert.ToInt64(dict["baseAttackDraw"])));
+										baseattackrate = baseAttTotalfights > 0 ? Math.Round((double)baseAttWins / baseAttTotalfights * 100) : 0;
+
+										baseattackBar.Value = checked((int)Math.Round(baseattackrate));
+										lblBasingWin.Text = Conversions.ToString(baseAttWins);
+										lblBasingLoss.Text = Conversions.ToString(baseAttLoss);
+										lblBasingTotal.Text = Conversions.ToString(baseAttDraw);
+
+										if (baseattackrate <= 24)
+										{
+											secretLblFarmer.Show();
+											baseattackBar.ProgressColour = Color.FromArgb(242, 24, 24);
+										}
+										else if (baseattackrate <= 49)
+										{
+											baseattackBar.ProgressColour = Color.FromArgb(230, 118, 44);
+										}
+										else if (baseattackrate <= 74)
+										{
+											baseattackBar.ProgressColour = Color.FromArgb(230, 174, 44);
+										}
+										else if (baseattackrate <= 100)
+										{
+											baseattackBar.ProgressColour = Color.FromArgb(28, 235, 69);
+										}
+									}
+
+									if (int.TryParse(dict["baseDefenceWin"], out i7) == true)
+									{
+										baseDefValue = Conversions.ToInteger(dict["baseDefenceWin"]);
+										baseDefenceLoss = Conversions.ToInteger(dict["baseDefenceLoss"]);
+										based_totalfights = baseDefValue + baseDefenceLoss;
+										basedefendTotalwins = checked((int)(based_totalfights + Convert.ToInt64(dict["baseDefenceDraw"])));
+										basedefendate = based_totalfights > 0 ? Math.Round((double)baseDefValue / based_totalfights * 100) : 0;
+										basedefendBar.Value = checked((int)Math.Round(basedefendate));
+										lblDefenceWin.Text = Conversions.ToString(baseDefValue);
+										lblDefenceLoss.Text = Conversions.ToString(baseDefenceLoss);
+										lblDefenceTotal.Text = Conversions.ToString(basedefendTotalwins);
+
+										if (basedefendate <= 24)
+										{
+											secretDefenceLbl.Show();
+											basedefendBar.ProgressColour = Color.FromArgb(242, 24, 24);
+										}
+										else if (basedefendate <= 49)
+										{
+											basedefendBar.ProgressColour = Color.FromArgb(230, 118, 44);
+										}
+										else if (basedefendate <= 74)
+										{
+											basedefendBar.ProgressColour = Color.FromArgb(230, 174, 44);
+										}
+										else if (basedefendate <= 100)
+										{
+											basedefendBar.ProgressColour = Color.FromArgb(28, 235, 69);
+										}
+									}
+								}
+								else
+								{
+									Interaction.MsgBox("Player not found.", MsgBoxStyle.Exclamation, "Oops!");
+								}
+
+								submitBtn.Value = 75;
+								submitBtn.Refresh();
+								Console.WriteLine("Now assessing facebook graph API..." + facebookIdLink.ToString());
+								if (facebookIdLink.Length > 0)
+								{
+									object graphApiJson = RuntimeHelpers.GetObjectValue(LoadJSONDouble("https://graph.facebook.com/v2.6/", facebookIdLink.ToString(), "?access_token=" + facebookApiToken.ToString()));
+									Console.WriteLine("Successfully retrieved response from graph API...");
+									if (graphApiJson.ToString().Length > 2 & graphApiJson.ToString().Contains("name"))
+									{
+
+										Dictionary<string, string> dictFacebook = new Dictionary<string, string>();
+
+										foreach (var v in ((IEnumerable)graphApiJson))
+										{
+											JProperty jp = (JProperty)v;
+											JTokenReader reader = (JTokenReader)jp.CreateReader();
+											dictFacebook.Add(jp.Name, (string)jp.Value);
+										}
+
+										facebookNameLink = "https://facebook.com/profile.php?id=" + facebookIdLink;
+										Console.WriteLine("Attempting to assign facebook json...");
+										facebookIdLink = dictFacebook["name"];
+									}
+									else
+									{
+										facebookIdLink = "Cannot Find FB account.";
+										Interaction.MsgBox("Facebook name not found.", MsgBoxStyle.Exclamation, "Oops!");
+									}
+
+									submitBtn.Value = 100;
+									submitBtn.Refresh();
+								}
+								else
+								{
+									facebookIdLink = "Cannot Find FB account.";
+									submitBtn.Value = 100;
+									submitBtn.Refresh();
+								}
+							}
+							else
+							{
+								Interaction.MsgBox("Cannot load player data. Possible alt or not a Vega Player.", MsgBoxStyle.Information, "Sorry!");
+								return;
+							}
+						}
+					}
+					else
+					{
+						Interaction.MsgBox("Player not found.", MsgBoxStyle.Exclamation, "Sorry!");
+					}
+					jsonFBNAME.Text = facebookIdLink;
+					jsonGoogleInfo.Text = googleIdLink;
+					jsonSteamInfo.Text = steamIdLink;
+					jsonJOINED.Text = joined;
+					jsonLocation.Text = location;
+					avatarBox.ImageLocation = avatarlink.ToString();
+					jsonNAME.Text = playername;
+					jsonONLINE.Text = lastonline;
+					jsonMEDALS.Text = medals;
+					jsonLEVEL.Text = level;
+					jsonPlayerID.Text = playerID;
+					jsonResourcesMilked.Text = totalattackwinningresources;
+					jsonResourcesTaken.Text = totaldefwinningresources;
+					if (baseattackgainedresource > 3e+09)
+					{
+						secretResourceLbl.Show();
+					}
+				}
+				catch (Exception ex)
+				{
+					ProjectData.SetProjectError(ex);
+					Exception ex3 = ex;
+					submitBtn.Value = 0;
+					submitBtn.Refresh();
+					Interaction.MsgBox("Cannot load player data. Possible alt or not a Vega Player.", MsgBoxStyle.Information, "Sorry!");
+					ProjectData.ClearProjectError();
+				}
+			}
+		}
+
+		private void jsonFBNAME_MouseClick(object sender, MouseEventArgs e)
+		{
+			if (e.Button == MouseButtons.Left & facebookNameLink.Contains("http")) { Process.Start(facebookNameLink); }
+		}
+
+		private void jsonGoogleInfo_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+		{
+			if (e.Button == MouseButtons.Left & googleIdLink.Contains("http")) { Process.Start(googleIdLink); }
+		}
+
+		private void jsonSteamInfo_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+		{
+			if (e.Button == MouseButtons.Left & steamIdLink.Contains("http")) { Process.Start(steamIdLink); }
+		}
+
+		private void btnCopyData_Click(object sender, EventArgs e)
+		{
+			var editer = "";
+			btnCopyData.Value = 0;
+			btnCopyData.Update();
+			btnCopyData.Refresh();
+
+			if (userID.Length > 1) { editer = editer + userID + "\t"; } else { editer = editer + "Null" + "\t"; };
+			btnCopyData.Value = 14;
+			btnCopyData.Update();
+			btnCopyData.Refresh();
+			Thread.Sleep(150);
+
+            if (playerID.Length > 1) { editer = editer + playerID + "\t"; } else { editer = editer + "Null" + "\t"; };
+			btnCopyData.Value = 27;
+			btnCopyData.Update();
+			btnCopyData.Refresh();
+
+			if (jsonLEVEL.Text.Length > 0) { editer = editer + jsonLEVEL.Text + "\t"; } else { editer = editer + "Null" + "\t"; };
+			btnCopyData.Value = 39;
+			btnCopyData.Update();
+			btnCopyData.Refresh();
+
+			if (jsonNAME.Text.Length > 1) { editer = editer + jsonNAME.Text + "\t"; } else { editer = editer + "Null" + "\t"; };
+			btnCopyData.Value = 51;
+			btnCopyData.Update();
+			btnCopyData.Refresh();
+
+			if (jsonFBNAME.Text.Length > 1 & !jsonFBNAME.Text.Contains("Cannot")) { editer = editer + jsonFBNAME.Text + "\t"; } else { editer = editer + "Null" + "\t"; };
+			btnCopyData.Value = 66;
+			btnCopyData.Update();
+			btnCopyData.Refresh();
+
+			if (facebookNameLink.Length > 1 & !facebookNameLink.Contains("Cannot")) { editer = editer + facebookNameLink + "\t"; } else { editer = editer + "Null" + "\t"; };
+			btnCopyData.Value = 78;
+			btnCopyData.Update();
+			btnCopyData.Refresh();
+			Thread.Sleep(50);
+
+			if (steamIdLink.Length > 1 & !steamIdLink.Contains("recorded")) { editer = editer + steamIdLink + "\t"; } else { editer = editer + "Null" + "\t"; };
+			btnCopyData.Value = 89;
+			btnCopyData.Update();
+			btnCopyData.Refresh();
+
+			if (googleIdLink.Length > 1 & !googleIdLink.Contains("recorded")) { editer = editer + googleIdLink + "\t"; } else { editer = editer + "Null" + "\t"; };
+			btnCopyData.Value = 100;
+			btnCopyData.Update();
+			btnCopyData.Refresh();
+
+			Console.WriteLine(editer);
+			My.MyProject.Computer.Clipboard.SetText(editer);
+		}
+
+		private void checkboxSecret_CheckedChanged(object sender)
+		{
+			if (checkboxSecret.Checked == true)
+			{
+				jsonFBNAME.Hide();
+				lblRealName.Hide();
+				jsonSteamInfo.Hide();
+				lblSteamInfo.Hide();
+				jsonGoogleInfo.Hide();
+				lblGoogleInfo.Hide();
+			}
+			else
+			{
+				jsonFBNAME.Show();
+				lblRealName.Show();
+				jsonSteamInfo.Show();
+				lblSteamInfo.Show();
+				jsonGoogleInfo.Show();
+				lblGoogleInfo.Show();
+			}
+		}
+
+		private void input1_KeyPress(object sender, KeyPressEventArgs e)
+		{
+		}
+
+		private object ConvertUnixEpochTime(object milliseconds)
+		{
+			object result;
+			TimeZone localZone = TimeZone.CurrentTimeZone;
+
+			DateTime epoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+
+			DateTime localepoch = epoch.ToLocalTime();
+			DateTime finaltime = localepoch.AddHours(-4);
+
+			result = Conversions.ToString(finaltime.AddMilliseconds(Conversions.ToDouble(milliseconds))) + " UTC+" + localZone.GetUtcOffset(DateTime.Now).ToString().Split(char.Parse(":"))[0];
+			return result;
+		}
+
+		private object GetFacebookToken()
+		{
+			object result;
+			try
+			{
+				HttpWebRequest request = ((HttpWebRequest)WebRequest.Create("https://dl.dropboxusercontent.com/u/00000000/vega/fbtoken.dat"));
+				HttpWebResponse response = ((HttpWebResponse)request.GetResponse());
+				StreamReader sr = new StreamReader(response.GetResponseStream());
+				string token = sr.ReadToEnd();
+				result = token;
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				Exception ex2 = ex;
+				result = null;
+				ProjectData.ClearProjectError();
+			}
+			return result;
+		}
+
+    }
+}
