@@ -236,7 +236,7 @@ namespace VegaPlayerLookup
 						object responseJson = RuntimeHelpers.GetObjectValue(LoadJSONSingle("https://api.kixeye.com:443/api/v2/users?facebookIds=", apiResponse1));
 						object responseJson2 = RuntimeHelpers.GetObjectValue(LoadJSONSingle("https://api.kixeye.com:443/api/v2/user-games?gameId=YOUR_GAME_ID&facebookId=", apiResponse1));
 
-						if (responseJson.ToString().Length > 2)
+						if (Operators.ConditionalCompareObjectGreater(NewLateBinding.LateGet(responseJson, null, "Count", new object[0], null, null, null), 0, false))
 						{
 							foreach (var toks in (IEnumerable)RuntimeHelpers.GetObjectValue(responseJson))
 							{
@@ -247,7 +247,7 @@ namespace VegaPlayerLookup
 								break;
 							}
 						}
-						else if (responseJson2.ToString().Length > 2)
+						else if (Operators.ConditionalCompareObjectGreater(NewLateBinding.LateGet(responseJson2, null, "Count", new object[0], null, null, null), 0, false))
 						{
 							foreach (var toks in (IEnumerable)RuntimeHelpers.GetObjectValue(responseJson2))
 							{
