@@ -78,13 +78,14 @@ def route(host, path, query):
 
 
 def certificates():
-	"""Makes the certificate authority (once, and hands it to Mono) and a server certificate for HOSTS."""
+	"""Makes the certificate authority (once, under a name of its own, as Mono's store keeps one a name), hands it to Mono,
+	and makes a server certificate for HOSTS."""
 	folder = os.path.join(HERE, ".ca")
 	os.makedirs(folder, exist_ok=True)
 	ca, ca_key, cert, key = (os.path.join(folder, n) for n in ("ca.pem", "ca.key", "server.pem", "server.key"))
 	run = lambda *args: subprocess.run(args, check=True, stdout=subprocess.DEVNULL, stderr=subprocess.DEVNULL)
 	if not os.path.exists(ca):
-		run("openssl", "req", "-x509", "-newkey", "rsa:2048", "-nodes", "-days", "3650", "-subj", "/CN=VegaPlayerLookup stand-in CA",
+		run("openssl", "req", "-x509", "-newkey", "rsa:2048", "-nodes", "-days", "3650", "-subj", "/CN=VegaPlayerLookup stand-in CA " + os.urandom(4).hex(),
 			"-keyout", ca_key, "-out", ca)
 	run("cert-sync", "--user", ca)
 	extensions = os.path.join(folder, "server.ext")
