@@ -13,10 +13,12 @@ namespace VegaPlayerLookup.Tests
 		[Fact]
 		public void StartPassesConnectionCheckAndHidesSecretRows()
 		{
+			Func<int> checks = () => File.ReadAllLines(Environment.GetEnvironmentVariable("STUB_LOG")).Count(line => line == "dratelor.example /dev/vega/lookupversion.txt 200");
+			int before = checks();
 			using (MAINFORM form = Window.Start())
 			{
 				Assert.True(form.Visible);
-				Assert.Contains("dratelor.example /dev/vega/lookupversion.txt 200", File.ReadAllText(Environment.GetEnvironmentVariable("STUB_LOG")));
+				Assert.Equal(before + 1, checks());
 				Assert.True(form.checkboxSecret.Checked);
 				Assert.False(form.jsonFBNAME.Visible || form.lblRealName.Visible || form.jsonGoogleInfo.Visible || form.lblGoogleInfo.Visible || form.jsonSteamInfo.Visible || form.lblSteamInfo.Visible);
 			}
