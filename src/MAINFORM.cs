@@ -192,6 +192,7 @@ namespace VegaPlayerLookup
 			// Clear strings ///
 			userID = "";
 			playerID = "";
+			facebookNameLink = "";
 			//////////////////////////////////////////
 			// declare variables needed for master assessment //
 			int fvfWins = 0;

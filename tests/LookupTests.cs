@@ -170,16 +170,17 @@ namespace VegaPlayerLookup.Tests
 
 	public class CopyDataTests
 	{
-		[Theory]
-		[InlineData("123456", "5001\t123456\t42\tAriaTheBold\tAria Stone\thttps://facebook.com/profile.php?id=100001\thttp://steamcommunity.com/profiles/76561198000000001\thttp://plus.google.com/108765432101234567890\t")]
-		[InlineData("234567", "5002\t234567\t7\tBront\tNull\tNull\tNull\tNull\t")]
-		public void CopyPutsPlayerFieldsOnClipboard(string playerId, string expected)
+		[Fact]
+		public void CopyPutsEachLookedUpPlayersFieldsOnClipboard()
 		{
 			using (MAINFORM form = Window.Start())
 			{
-				Window.LookUp(form, playerId);
+				Window.LookUp(form, "123456");
 				Window.Click(form.btnCopyData);
-				Assert.Equal(expected, Clipboard.GetText());
+				Assert.Equal("5001\t123456\t42\tAriaTheBold\tAria Stone\thttps://facebook.com/profile.php?id=100001\thttp://steamcommunity.com/profiles/76561198000000001\thttp://plus.google.com/108765432101234567890\t", Clipboard.GetText());
+				Window.LookUp(form, "234567");
+				Window.Click(form.btnCopyData);
+				Assert.Equal("5002\t234567\t7\tBront\tNull\tNull\tNull\tNull\t", Clipboard.GetText());
 			}
 		}
 	}
@@ -201,9 +202,6 @@ namespace VegaPlayerLookup.Tests
 				Window.LookUp(form, "234567");
 				Window.Raise(form.jsonGoogleInfo, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(form.jsonGoogleInfo.Links[0], MouseButtons.Left));
 				Window.Raise(form.jsonSteamInfo, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(form.jsonSteamInfo.Links[0], MouseButtons.Left));
-			}
-			using (MAINFORM form = Window.Start())
-			{
 				Window.Raise(form.jsonFBNAME, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
 			}
 		}
