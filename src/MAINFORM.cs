@@ -96,10 +96,10 @@ namespace VegaPlayerLookup
 				StreamReader reader = new StreamReader(dataStream);
 				string responseFromServer = reader.ReadToEnd();
 				Console.WriteLine(responseFromServer);
-				ArrayList items = JsonConvert.DeserializeObject<ArrayList>(responseFromServer);
 				reader.Close();
 				dataStream.Close();
 				response.Close();
+				ArrayList items = JsonConvert.DeserializeObject<ArrayList>(responseFromServer);
 				result = items;
 			}
 			catch (Exception ex)
@@ -165,10 +165,10 @@ namespace VegaPlayerLookup
 				StreamReader reader = new StreamReader(dataStream);
 				string responseFromServer = reader.ReadToEnd();
 				Console.WriteLine(responseFromServer);
-				object b = RuntimeHelpers.GetObjectValue(JsonConvert.DeserializeObject(responseFromServer));
 				reader.Close();
 				dataStream.Close();
 				response.Close();
+				object b = RuntimeHelpers.GetObjectValue(JsonConvert.DeserializeObject(responseFromServer));
 				result = b;
 			}
 			catch (Exception ex)
@@ -301,7 +301,7 @@ namespace VegaPlayerLookup
 								googleIdLink = "Google profile not recorded for this player.";
 								steamIdLink = "Steam profile not recorded for this player.";
 								object avatarResponse = RuntimeHelpers.GetObjectValue(JSONAvatar("http://api.kixeye.com:80/api/v2/users/", userID));
-								if (avatarResponse.ToString().Length > 0)
+								if (avatarResponse.ToString().Length > 0 && Operators.CompareString(avatarResponse.ToString(), "Cannot retrieve.", false) != 0)
 								{
 									JObject o2 = JObject.Parse(Conversions.ToString(avatarResponse));
 									List<JToken> o2Children = o2.Children().ToList();
@@ -323,6 +323,7 @@ namespace VegaPlayerLookup
 													if (o3["url"].ToString().Contains(".jpg"))
 													{
 														avatarlink = (string)o3["url"];
+														break;
 													}
 													else
 													{
@@ -370,7 +371,7 @@ namespace VegaPlayerLookup
 									joined = Conversions.ToString(ConvertUnixEpochTime(dict["since"]));
 									if (dict.ContainsKey("facebookId")) { facebookIdLink = dict["facebookId"]; }
 
-									if (int.TryParse(dict["baseAttackZynthium"], out int newInt) == true)
+									if (long.TryParse(dict["baseAttackZynthium"], out long newInt) == true)
 									{
 
 										var AntiO = dict["baseAttackAntimatter"];
@@ -415,7 +416,7 @@ namespace VegaPlayerLookup
 										totalattackwinningresources = m2;
 									}
 
-									if (int.TryParse(dict["baseDefenceZynthium"], out newInt) == true)
+									if (long.TryParse(dict["baseDefenceZynthium"], out newInt) == true)
 									{
 
 										var AntiO = dict["baseDefenceAntimatter"];
@@ -660,7 +661,7 @@ namespace VegaPlayerLookup
 								googleIdLink = "Google profile not recorded for this player.";
 								steamIdLink = "Steam profile not recorded for this player.";
 								object avatarResponse = RuntimeHelpers.GetObjectValue(JSONAvatar("http://api.kixeye.com:80/api/v2/users/", userID));
-								if (avatarResponse.ToString().Length > 0)
+								if (avatarResponse.ToString().Length > 0 && Operators.CompareString(avatarResponse.ToString(), "Cannot retrieve.", false) != 0)
 								{
 									JObject o2 = JObject.Parse(Conversions.ToString(avatarResponse));
 									List<JToken> o2Children = o2.Children().ToList();
@@ -682,6 +683,7 @@ namespace VegaPlayerLookup
 													if (o3["url"].ToString().Contains(".jpg"))
 													{
 														avatarlink = (string)o3["url"];
+														break;
 													}
 													else
 													{
@@ -725,7 +727,7 @@ namespace VegaPlayerLookup
 									joined = Conversions.ToString(ConvertUnixEpochTime(dict["since"]));
 									if (dict.ContainsKey("facebookId")) { facebookIdLink = dict["facebookId"]; }
 
-									if (int.TryParse(dict["baseAttackZynthium"], out int newInt) == true)
+									if (long.TryParse(dict["baseAttackZynthium"], out long newInt) == true)
 									{
 
 										var AntiO = dict["baseAttackAntimatter"];
@@ -770,7 +772,7 @@ namespace VegaPlayerLookup
 										totalattackwinningresources = m2;
 									}
 
-									if (int.TryParse(dict["baseDefenceZynthium"], out newInt) == true)
+									if (long.TryParse(dict["baseDefenceZynthium"], out newInt) == true)
 									{
 
 										var AntiO = dict["baseDefenceAntimatter"];
@@ -1097,10 +1099,10 @@ namespace VegaPlayerLookup
 
 			DateTime epoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
 
-			DateTime localepoch = epoch.ToLocalTime();
-			DateTime finaltime = localepoch.AddHours(-4);
+			DateTime localepoch = epoch.AddMilliseconds(Conversions.ToDouble(milliseconds)).ToLocalTime();
+			DateTime finaltime = localepoch;
 
-			result = Conversions.ToString(finaltime.AddMilliseconds(Conversions.ToDouble(milliseconds))) + " UTC+" + localZone.GetUtcOffset(DateTime.Now).ToString().Split(char.Parse(":"))[0];
+			result = Conversions.ToString(finaltime) + " UTC" + (localZone.GetUtcOffset(finaltime) < TimeSpan.Zero ? "" : "+") + localZone.GetUtcOffset(finaltime).ToString().Split(char.Parse(":"))[0];
 			return result;
 		}
 
@@ -1113,6 +1115,8 @@ namespace VegaPlayerLookup
 				HttpWebResponse response = ((HttpWebResponse)request.GetResponse());
 				StreamReader sr = new StreamReader(response.GetResponseStream());
 				string token = sr.ReadToEnd();
+				sr.Close();
+				response.Close();
 				result = token;
 			}
 			catch (Exception ex)

@@ -1,3 +1,4 @@
+using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -35,11 +36,11 @@ namespace VegaPlayerLookup.Tests
 				Assert.Empty(Window.LookUp(form, "123456"));
 				Assert.Equal("AriaTheBold", form.jsonNAME.Text);
 				Assert.Equal("42", form.jsonLEVEL.Text);
-				Assert.Contains("2026", form.jsonONLINE.Text);
+				Assert.Equal(Conversions.ToString(new DateTime(2026, 8, 6, 4, 0, 0)) + " UTC-04", form.jsonONLINE.Text);
 				Assert.Equal("123456", form.jsonPlayerID.Text);
 				Assert.Equal("Nexus Prime", form.jsonLocation.Text);
 				Assert.Equal("17", form.jsonMEDALS.Text);
-				Assert.Contains("2015", form.jsonJOINED.Text);
+				Assert.Equal(Conversions.ToString(new DateTime(2015, 6, 30, 20, 0, 0)) + " UTC-04", form.jsonJOINED.Text);
 				Assert.Equal("https://avatars.vega.example/5001/large.jpg", form.avatarBox.ImageLocation);
 				Assert.NotNull(form.avatarBox.Image);
 				Assert.Equal("http://plus.google.com/108765432101234567890", form.jsonGoogleInfo.Text);

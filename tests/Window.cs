@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Net;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
@@ -14,13 +13,6 @@ namespace VegaPlayerLookup.Tests
 	// Drives MAINFORM as a user does: the window as the start creates it, and the controls' own events.
 	static class Window
 	{
-		// Each start reads the Facebook token without closing its response, which holds one of Mono's two
-		// connections a host: the program starts once, but the tests start the window many times.
-		static Window()
-		{
-			ServicePointManager.DefaultConnectionLimit = 1000;
-		}
-
 		internal static MAINFORM Start()
 		{
 			var form = new MAINFORM();
