@@ -58,8 +58,7 @@ namespace VegaPlayerLookup
 			}
 			catch (WebException ex)
 			{
-				ProjectData.SetProjectError((Exception)ex);
-				WebException e2 = ex;
+				ProjectData.SetProjectError(ex);
 				Interaction.MsgBox("You have no connection to Dratelor.example. Please raise an incident with Dratelor.", MsgBoxStyle.Critical, "Error!");
 				ProjectData.EndApp();
 				ProjectData.ClearProjectError();
@@ -99,8 +98,7 @@ namespace VegaPlayerLookup
 				reader.Close();
 				dataStream.Close();
 				response.Close();
-				ArrayList items = JsonConvert.DeserializeObject<ArrayList>(responseFromServer);
-				result = items;
+				result = JsonConvert.DeserializeObject<ArrayList>(responseFromServer);
 			}
 			catch (Exception ex)
 			{
@@ -168,8 +166,7 @@ namespace VegaPlayerLookup
 				reader.Close();
 				dataStream.Close();
 				response.Close();
-				object b = RuntimeHelpers.GetObjectValue(JsonConvert.DeserializeObject(responseFromServer));
-				result = b;
+				result = RuntimeHelpers.GetObjectValue(JsonConvert.DeserializeObject(responseFromServer));
 			}
 			catch (Exception ex)
 			{
@@ -218,7 +215,7 @@ namespace VegaPlayerLookup
 			int baseDefValue = 0;
 			int basedefendTotalwins = 0;
 			int fvfdraw = 0;
-			var custom_id = input1.Text.ToString();
+			var custom_id = input1.Text;
 			string playername = "";
 			double baseattackrate = 0;
 			int based_totalfights = 0;
@@ -267,7 +264,6 @@ namespace VegaPlayerLookup
 				catch (Exception ex)
 				{
 					ProjectData.SetProjectError(ex);
-					Exception ex2 = ex;
 					Interaction.MsgBox("Dratelor.example may be offline or the facebook profile does not play vega.", MsgBoxStyle.Exclamation, "Sorry!");
 					ProjectData.ClearProjectError();
 				}
@@ -309,7 +305,6 @@ namespace VegaPlayerLookup
 									while (o2ChildrenEnumerator.MoveNext())
 									{
 										JProperty jproperty = (JProperty)o2ChildrenEnumerator.Current;
-										jproperty.CreateReader();
 										string name = jproperty.Name;
 										if (Operators.CompareString(name, "avatars", false) == 0)
 										{
@@ -361,7 +356,6 @@ namespace VegaPlayerLookup
 									foreach (var v in ((IEnumerable)TacticalFile))
 									{
 										JProperty jp = (JProperty)v;
-										JTokenReader reader = (JTokenReader)jp.CreateReader();
 										dict.Add(jp.Name, (string)jp.Value);
 									}
 
@@ -371,7 +365,7 @@ namespace VegaPlayerLookup
 									joined = Conversions.ToString(ConvertUnixEpochTime(dict["since"]));
 									if (dict.ContainsKey("facebookId")) { facebookIdLink = dict["facebookId"]; }
 
-									if (long.TryParse(dict["baseAttackZynthium"], out long newInt) == true)
+									if (long.TryParse(dict["baseAttackZynthium"], out _))
 									{
 
 										var AntiO = dict["baseAttackAntimatter"];
@@ -379,10 +373,10 @@ namespace VegaPlayerLookup
 										var HeliumO = dict["baseAttackHelium3"];
 										var ZyntO = dict["baseAttackZynthium"];
 
-										if (AntiO.ToString().Contains("-")) { AntiO = Conversions.ToString((Conversions.ToDouble(AntiO) * -1)); }
-										if (MineralO.ToString().Contains("-")) { MineralO = Conversions.ToString(Conversions.ToDouble(MineralO) * -1); }
-										if (HeliumO.ToString().Contains("-")) { HeliumO = Conversions.ToString((Conversions.ToDouble(HeliumO) * -1)); }
-										if (ZyntO.ToString().Contains("-")) { ZyntO = Conversions.ToString((Conversions.ToDouble(ZyntO) * -1)); }
+										if (AntiO.Contains("-")) { AntiO = Conversions.ToString((Conversions.ToDouble(AntiO) * -1)); }
+										if (MineralO.Contains("-")) { MineralO = Conversions.ToString(Conversions.ToDouble(MineralO) * -1); }
+										if (HeliumO.Contains("-")) { HeliumO = Conversions.ToString((Conversions.ToDouble(HeliumO) * -1)); }
+										if (ZyntO.Contains("-")) { ZyntO = Conversions.ToString((Conversions.ToDouble(ZyntO) * -1)); }
 
 										checked
 										{
@@ -416,7 +410,7 @@ namespace VegaPlayerLookup
 										totalattackwinningresources = m2;
 									}
 
-									if (long.TryParse(dict["baseDefenceZynthium"], out newInt) == true)
+									if (long.TryParse(dict["baseDefenceZynthium"], out _))
 									{
 
 										var AntiO = dict["baseDefenceAntimatter"];
@@ -424,10 +418,10 @@ namespace VegaPlayerLookup
 										var HeliumO = dict["baseDefenceHelium3"];
 										var ZyntO = dict["baseDefenceZynthium"];
 
-										if (AntiO.ToString().Contains("-")) { AntiO = Conversions.ToString((Conversions.ToDouble(AntiO) * -1)); }
-										if (MineralO.ToString().Contains("-")) { MineralO = Conversions.ToString(Conversions.ToDouble(MineralO) * -1); }
-										if (HeliumO.ToString().Contains("-")) { HeliumO = Conversions.ToString((Conversions.ToDouble(HeliumO) * -1)); }
-										if (ZyntO.ToString().Contains("-")) { ZyntO = Conversions.ToString((Conversions.ToDouble(ZyntO) * -1)); }
+										if (AntiO.Contains("-")) { AntiO = Conversions.ToString((Conversions.ToDouble(AntiO) * -1)); }
+										if (MineralO.Contains("-")) { MineralO = Conversions.ToString(Conversions.ToDouble(MineralO) * -1); }
+										if (HeliumO.Contains("-")) { HeliumO = Conversions.ToString((Conversions.ToDouble(HeliumO) * -1)); }
+										if (ZyntO.Contains("-")) { ZyntO = Conversions.ToString((Conversions.ToDouble(ZyntO) * -1)); }
 
 										checked
 										{
@@ -461,7 +455,7 @@ namespace VegaPlayerLookup
 										totaldefwinningresources = m;
 									}
 
-									if (int.TryParse(dict["fleetWin"], out int i7) == true)
+									if (int.TryParse(dict["fleetWin"], out _))
 									{
 										fvfWins = Conversions.ToInteger(dict["fleetWin"]);
 										fvfLoss = Conversions.ToInteger(dict["fleetLoss"]);
@@ -494,7 +488,7 @@ namespace VegaPlayerLookup
 										}
 									}
 
-									if (int.TryParse(dict["baseAttackWin"], out i7) == true)
+									if (int.TryParse(dict["baseAttackWin"], out _))
 									{
 										baseAttWins = Conversions.ToInteger(dict["baseAttackWin"]);
 										baseAttLoss = Conversions.ToInteger(dict["baseAttackLoss"]);
@@ -526,7 +520,7 @@ namespace VegaPlayerLookup
 										}
 									}
 
-									if (int.TryParse(dict["baseDefenceWin"], out i7) == true)
+									if (int.TryParse(dict["baseDefenceWin"], out _))
 									{
 										baseDefValue = Conversions.ToInteger(dict["baseDefenceWin"]);
 										baseDefenceLoss = Conversions.ToInteger(dict["baseDefenceLoss"]);
@@ -577,7 +571,6 @@ namespace VegaPlayerLookup
 										foreach (var v in ((IEnumerable)graphApiJson))
 										{
 											JProperty jp = (JProperty)v;
-											JTokenReader reader = (JTokenReader)jp.CreateReader();
 											dictFacebook.Add(jp.Name, (string)jp.Value);
 										}
 
@@ -614,7 +607,7 @@ namespace VegaPlayerLookup
 					jsonSteamInfo.Text = steamIdLink;
 					jsonJOINED.Text = joined;
 					jsonLocation.Text = location;
-					avatarBox.ImageLocation = avatarlink.ToString();
+					avatarBox.ImageLocation = avatarlink;
 					jsonNAME.Text = playername;
 					jsonONLINE.Text = lastonline;
 					jsonMEDALS.Text = medals;
@@ -630,7 +623,6 @@ namespace VegaPlayerLookup
 				catch (Exception ex)
 				{
 					ProjectData.SetProjectError(ex);
-					Exception ex3 = ex;
 					submitBtn.Value = 0;
 					submitBtn.Refresh();
 					Interaction.MsgBox("Cannot load player data. Possible alt or not a Vega Player.", MsgBoxStyle.Information, "Sorry!");
@@ -669,7 +661,6 @@ namespace VegaPlayerLookup
 									while (o2ChildrenEnumerator.MoveNext())
 									{
 										JProperty jproperty = (JProperty)o2ChildrenEnumerator.Current;
-										jproperty.CreateReader();
 										string name = jproperty.Name;
 										if (Operators.CompareString(name, "avatars", false) == 0)
 										{
@@ -717,7 +708,6 @@ namespace VegaPlayerLookup
 									foreach (var v in ((IEnumerable)TacticalFile))
 									{
 										JProperty jp = (JProperty)v;
-										JTokenReader reader = (JTokenReader)jp.CreateReader();
 										dict.Add(jp.Name, (string)jp.Value);
 									}
 
@@ -727,7 +717,7 @@ namespace VegaPlayerLookup
 									joined = Conversions.ToString(ConvertUnixEpochTime(dict["since"]));
 									if (dict.ContainsKey("facebookId")) { facebookIdLink = dict["facebookId"]; }
 
-									if (long.TryParse(dict["baseAttackZynthium"], out long newInt) == true)
+									if (long.TryParse(dict["baseAttackZynthium"], out _))
 									{
 
 										var AntiO = dict["baseAttackAntimatter"];
@@ -735,10 +725,10 @@ namespace VegaPlayerLookup
 										var HeliumO = dict["baseAttackHelium3"];
 										var ZyntO = dict["baseAttackZynthium"];
 
-										if (AntiO.ToString().Contains("-")) { AntiO = Conversions.ToString((Conversions.ToDouble(AntiO) * -1)); }
-										if (MineralO.ToString().Contains("-")) { MineralO = Conversions.ToString(Conversions.ToDouble(MineralO) * -1); }
-										if (HeliumO.ToString().Contains("-")) { HeliumO = Conversions.ToString((Conversions.ToDouble(HeliumO) * -1)); }
-										if (ZyntO.ToString().Contains("-")) { ZyntO = Conversions.ToString((Conversions.ToDouble(ZyntO) * -1)); }
+										if (AntiO.Contains("-")) { AntiO = Conversions.ToString((Conversions.ToDouble(AntiO) * -1)); }
+										if (MineralO.Contains("-")) { MineralO = Conversions.ToString(Conversions.ToDouble(MineralO) * -1); }
+										if (HeliumO.Contains("-")) { HeliumO = Conversions.ToString((Conversions.ToDouble(HeliumO) * -1)); }
+										if (ZyntO.Contains("-")) { ZyntO = Conversions.ToString((Conversions.ToDouble(ZyntO) * -1)); }
 
 										checked
 										{
@@ -772,7 +762,7 @@ namespace VegaPlayerLookup
 										totalattackwinningresources = m2;
 									}
 
-									if (long.TryParse(dict["baseDefenceZynthium"], out newInt) == true)
+									if (long.TryParse(dict["baseDefenceZynthium"], out _))
 									{
 
 										var AntiO = dict["baseDefenceAntimatter"];
@@ -780,10 +770,10 @@ namespace VegaPlayerLookup
 										var HeliumO = dict["baseDefenceHelium3"];
 										var ZyntO = dict["baseDefenceZynthium"];
 
-										if (AntiO.ToString().Contains("-")) { AntiO = Conversions.ToString((Conversions.ToDouble(AntiO) * -1)); }
-										if (MineralO.ToString().Contains("-")) { MineralO = Conversions.ToString(Conversions.ToDouble(MineralO) * -1); }
-										if (HeliumO.ToString().Contains("-")) { HeliumO = Conversions.ToString((Conversions.ToDouble(HeliumO) * -1)); }
-										if (ZyntO.ToString().Contains("-")) { ZyntO = Conversions.ToString((Conversions.ToDouble(ZyntO) * -1)); }
+										if (AntiO.Contains("-")) { AntiO = Conversions.ToString((Conversions.ToDouble(AntiO) * -1)); }
+										if (MineralO.Contains("-")) { MineralO = Conversions.ToString(Conversions.ToDouble(MineralO) * -1); }
+										if (HeliumO.Contains("-")) { HeliumO = Conversions.ToString((Conversions.ToDouble(HeliumO) * -1)); }
+										if (ZyntO.Contains("-")) { ZyntO = Conversions.ToString((Conversions.ToDouble(ZyntO) * -1)); }
 
 										checked
 										{
@@ -817,7 +807,7 @@ namespace VegaPlayerLookup
 										totaldefwinningresources = m;
 									}
 
-									if (int.TryParse(dict["fleetWin"], out int i7) == true)
+									if (int.TryParse(dict["fleetWin"], out _))
 									{
 										fvfWins = Conversions.ToInteger(dict["fleetWin"]);
 										fvfLoss = Conversions.ToInteger(dict["fleetLoss"]);
@@ -850,7 +840,7 @@ namespace VegaPlayerLookup
 										}
 									}
 
-									if (int.TryParse(dict["baseAttackWin"], out i7) == true)
+									if (int.TryParse(dict["baseAttackWin"], out _))
 									{
 										baseAttWins = Conversions.ToInteger(dict["baseAttackWin"]);
 										baseAttLoss = Conversions.ToInteger(dict["baseAttackLoss"]);
@@ -882,7 +872,7 @@ namespace VegaPlayerLookup
 										}
 									}
 
-									if (int.TryParse(dict["baseDefenceWin"], out i7) == true)
+									if (int.TryParse(dict["baseDefenceWin"], out _))
 									{
 										baseDefValue = Conversions.ToInteger(dict["baseDefenceWin"]);
 										baseDefenceLoss = Conversions.ToInteger(dict["baseDefenceLoss"]);
@@ -933,7 +923,6 @@ namespace VegaPlayerLookup
 										foreach (var v in ((IEnumerable)graphApiJson))
 										{
 											JProperty jp = (JProperty)v;
-											JTokenReader reader = (JTokenReader)jp.CreateReader();
 											dictFacebook.Add(jp.Name, (string)jp.Value);
 										}
 
@@ -973,7 +962,7 @@ namespace VegaPlayerLookup
 					jsonSteamInfo.Text = steamIdLink;
 					jsonJOINED.Text = joined;
 					jsonLocation.Text = location;
-					avatarBox.ImageLocation = avatarlink.ToString();
+					avatarBox.ImageLocation = avatarlink;
 					jsonNAME.Text = playername;
 					jsonONLINE.Text = lastonline;
 					jsonMEDALS.Text = medals;
@@ -989,7 +978,6 @@ namespace VegaPlayerLookup
 				catch (Exception ex)
 				{
 					ProjectData.SetProjectError(ex);
-					Exception ex3 = ex;
 					submitBtn.Value = 0;
 					submitBtn.Refresh();
 					Interaction.MsgBox("Cannot load player data. Possible alt or not a Vega Player.", MsgBoxStyle.Information, "Sorry!");
@@ -1094,16 +1082,13 @@ namespace VegaPlayerLookup
 
 		private object ConvertUnixEpochTime(object milliseconds)
 		{
-			object result;
 			TimeZone localZone = TimeZone.CurrentTimeZone;
 
 			DateTime epoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
 
 			DateTime localepoch = epoch.AddMilliseconds(Conversions.ToDouble(milliseconds)).ToLocalTime();
-			DateTime finaltime = localepoch;
 
-			result = Conversions.ToString(finaltime) + " UTC" + (localZone.GetUtcOffset(finaltime) < TimeSpan.Zero ? "" : "+") + localZone.GetUtcOffset(finaltime).ToString().Split(char.Parse(":"))[0];
-			return result;
+			return Conversions.ToString(localepoch) + " UTC" + (localZone.GetUtcOffset(localepoch) < TimeSpan.Zero ? "" : "+") + localZone.GetUtcOffset(localepoch).ToString().Split(':')[0];
 		}
 
 		private object GetFacebookToken()
@@ -1122,7 +1107,6 @@ namespace VegaPlayerLookup
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
 				result = null;
 				ProjectData.ClearProjectError();
 			}
