@@ -220,38 +220,38 @@ namespace VegaPlayerLookup
 			double baseattackrate = 0;
 			int based_totalfights = 0;
 			string baserel = "";
-			string apiResponse3 = "";
+			string facebookId = "";
 			//////////////////////////////////////////
 			bool facebookcode = false;
 			if (radio2.Checked)
 			{
 				try
 				{
-					string apiResponse1 = Conversions.ToString(JSONAvatar("http://dratelor.example/dev/vega/getFacebookID.php?url=", custom_id));
-					if (apiResponse1.Length > 1)
+					string facebookIdResponse = Conversions.ToString(JSONAvatar("http://dratelor.example/dev/vega/getFacebookID.php?url=", custom_id));
+					if (facebookIdResponse.Length > 1)
 					{
-						apiResponse3 = apiResponse1;
-						object responseJson = RuntimeHelpers.GetObjectValue(LoadJSONSingle("https://api.kixeye.com:443/api/v2/users?facebookIds=", apiResponse1));
-						object responseJson2 = RuntimeHelpers.GetObjectValue(LoadJSONSingle("https://api.kixeye.com:443/api/v2/user-games?gameId=YOUR_GAME_ID&facebookId=", apiResponse1));
+						facebookId = facebookIdResponse;
+						object usersJson = RuntimeHelpers.GetObjectValue(LoadJSONSingle("https://api.kixeye.com:443/api/v2/users?facebookIds=", facebookIdResponse));
+						object userGamesJson = RuntimeHelpers.GetObjectValue(LoadJSONSingle("https://api.kixeye.com:443/api/v2/user-games?gameId=YOUR_GAME_ID&facebookId=", facebookIdResponse));
 
-						if (Operators.ConditionalCompareObjectGreater(NewLateBinding.LateGet(responseJson, null, "Count", new object[0], null, null, null), 0, false))
+						if (Operators.ConditionalCompareObjectGreater(NewLateBinding.LateGet(usersJson, null, "Count", new object[0], null, null, null), 0, false))
 						{
-							foreach (var toks in (IEnumerable)RuntimeHelpers.GetObjectValue(responseJson))
+							foreach (var toks in (IEnumerable)RuntimeHelpers.GetObjectValue(usersJson))
 							{
-								object @object = RuntimeHelpers.GetObjectValue(toks);
-								var job3 = JObject.Parse(@object.ToString());
-								userID = job3.SelectToken("id").ToString();
+								object entry = RuntimeHelpers.GetObjectValue(toks);
+								var user = JObject.Parse(entry.ToString());
+								userID = user.SelectToken("id").ToString();
 								facebookcode = true;
 								break;
 							}
 						}
-						else if (Operators.ConditionalCompareObjectGreater(NewLateBinding.LateGet(responseJson2, null, "Count", new object[0], null, null, null), 0, false))
+						else if (Operators.ConditionalCompareObjectGreater(NewLateBinding.LateGet(userGamesJson, null, "Count", new object[0], null, null, null), 0, false))
 						{
-							foreach (var toks in (IEnumerable)RuntimeHelpers.GetObjectValue(responseJson2))
+							foreach (var toks in (IEnumerable)RuntimeHelpers.GetObjectValue(userGamesJson))
 							{
-								object @object = RuntimeHelpers.GetObjectValue(toks);
-								var k = JObject.Parse(@object.ToString());
-								playerID = k.SelectToken("playerId").ToString();
+								object entry = RuntimeHelpers.GetObjectValue(toks);
+								var userGame = JObject.Parse(entry.ToString());
+								playerID = userGame.SelectToken("playerId").ToString();
 								break;
 							}
 						}
@@ -282,8 +282,8 @@ namespace VegaPlayerLookup
 					{
 						foreach (var obj in (IEnumerable)RuntimeHelpers.GetObjectValue(urlResponse))
 						{
-							object lateReference = RuntimeHelpers.GetObjectValue(obj);
-							JObject jsonCode = JObject.Parse(lateReference.ToString());
+							object entry = RuntimeHelpers.GetObjectValue(obj);
+							JObject jsonCode = JObject.Parse(entry.ToString());
 							if (Conversions.ToDouble(jsonCode.SelectToken("level")) > 0)
 							{
 								playername = jsonCode.SelectToken("alias").ToString();
@@ -299,25 +299,25 @@ namespace VegaPlayerLookup
 								object avatarResponse = RuntimeHelpers.GetObjectValue(JSONAvatar("http://api.kixeye.com:80/api/v2/users/", userID));
 								if (avatarResponse.ToString().Length > 0 && Operators.CompareString(avatarResponse.ToString(), "Cannot retrieve.", false) != 0)
 								{
-									JObject o2 = JObject.Parse(Conversions.ToString(avatarResponse));
-									List<JToken> o2Children = o2.Children().ToList();
-									var o2ChildrenEnumerator = o2Children.GetEnumerator();
-									while (o2ChildrenEnumerator.MoveNext())
+									JObject userJson = JObject.Parse(Conversions.ToString(avatarResponse));
+									List<JToken> userProperties = userJson.Children().ToList();
+									var userPropertiesEnumerator = userProperties.GetEnumerator();
+									while (userPropertiesEnumerator.MoveNext())
 									{
-										JProperty jproperty = (JProperty)o2ChildrenEnumerator.Current;
+										JProperty jproperty = (JProperty)userPropertiesEnumerator.Current;
 										string name = jproperty.Name;
 										if (Operators.CompareString(name, "avatars", false) == 0)
 										{
-											var enumerator3 = jproperty.Values().GetEnumerator();
-											while (enumerator3.MoveNext())
+											var avatarsEnumerator = jproperty.Values().GetEnumerator();
+											while (avatarsEnumerator.MoveNext())
 											{
-												JObject o3 = (JObject)enumerator3.Current;
-												string id = (string)o3["id"];
+												JObject avatar = (JObject)avatarsEnumerator.Current;
+												string id = (string)avatar["id"];
 												if (Operators.CompareString(id, "large", false) == 0)
 												{
-													if (o3["url"].ToString().Contains(".jpg"))
+													if (avatar["url"].ToString().Contains(".jpg"))
 													{
-														avatarlink = (string)o3["url"];
+														avatarlink = (string)avatar["url"];
 														break;
 													}
 													else
@@ -383,31 +383,31 @@ namespace VegaPlayerLookup
 											baseattackgainedresource = Convert.ToInt64(AntiO) + Convert.ToInt64(MineralO) + Convert.ToInt64(HeliumO) + Convert.ToInt64(ZyntO);
 										}
 
-										string g = "";
-										string g3 = "";
-										string m2 = "";
-										long baseattwinsresint = Convert.ToInt64(baseattackgainedresource);
+										string leadingDigits = "";
+										string lastThreeDigits = "";
+										string grouped = "";
+										long remaining = Convert.ToInt64(baseattackgainedresource);
 
-										int baseattnt = baseattwinsresint.ToString().Length;
-										while (baseattnt > 3)
+										int digitCount = remaining.ToString().Length;
+										while (digitCount > 3)
 										{
-											g = Conversions.ToString(baseattwinsresint).Substring(0, baseattnt - 3);
-											g3 = Conversions.ToString(baseattwinsresint).Substring(baseattnt - 3, 3);
-											m2 = "," + g3 + m2;
-											baseattwinsresint = Conversions.ToLong(g);
-											Console.WriteLine(m2);
-											baseattnt = baseattwinsresint.ToString().Length;
+											leadingDigits = Conversions.ToString(remaining).Substring(0, digitCount - 3);
+											lastThreeDigits = Conversions.ToString(remaining).Substring(digitCount - 3, 3);
+											grouped = "," + lastThreeDigits + grouped;
+											remaining = Conversions.ToLong(leadingDigits);
+											Console.WriteLine(grouped);
+											digitCount = remaining.ToString().Length;
 										}
 
-										if (Operators.CompareString(Conversions.ToString(baseattwinsresint), "", false) == 0)
+										if (Operators.CompareString(Conversions.ToString(remaining), "", false) == 0)
 										{
-											m2 = m2.Substring(1, m2.Length);
+											grouped = grouped.Substring(1, grouped.Length);
 										}
 										else
 										{
-											m2 = Conversions.ToString(baseattwinsresint) + m2;
+											grouped = Conversions.ToString(remaining) + grouped;
 										}
-										totalattackwinningresources = m2;
+										totalattackwinningresources = grouped;
 									}
 
 									if (long.TryParse(dict["baseDefenceZynthium"], out _))
@@ -428,31 +428,31 @@ namespace VegaPlayerLookup
 											baserel = Conversions.ToString(Convert.ToInt64(AntiO) + Convert.ToInt64(MineralO) + Convert.ToInt64(HeliumO) + Convert.ToInt64(ZyntO));
 										}
 
-										string g = "";
-										string g2 = "";
-										string m = "";
-										long baserelint = Convert.ToInt64(baserel);
+										string leadingDigits = "";
+										string lastThreeDigits = "";
+										string grouped = "";
+										long remaining = Convert.ToInt64(baserel);
 
-										int basedn = baserelint.ToString().Length;
-										while (basedn > 3)
+										int digitCount = remaining.ToString().Length;
+										while (digitCount > 3)
 										{
-											g = Conversions.ToString(baserelint).Substring(0, basedn - 3);
-											g2 = Conversions.ToString(baserelint).Substring(basedn - 3, 3);
-											m = "," + g2 + m;
-											baserelint = Conversions.ToLong(g);
-											Console.WriteLine(m);
-											basedn = baserelint.ToString().Length;
+											leadingDigits = Conversions.ToString(remaining).Substring(0, digitCount - 3);
+											lastThreeDigits = Conversions.ToString(remaining).Substring(digitCount - 3, 3);
+											grouped = "," + lastThreeDigits + grouped;
+											remaining = Conversions.ToLong(leadingDigits);
+											Console.WriteLine(grouped);
+											digitCount = remaining.ToString().Length;
 										}
 
-										if (Operators.CompareString(Conversions.ToString(baserelint), "", false) == 0)
+										if (Operators.CompareString(Conversions.ToString(remaining), "", false) == 0)
 										{
-											m = m.Substring(1, m.Length);
+											grouped = grouped.Substring(1, grouped.Length);
 										}
 										else
 										{
-											m = Conversions.ToString(baserelint) + m;
+											grouped = Conversions.ToString(remaining) + grouped;
 										}
-										totaldefwinningresources = m;
+										totaldefwinningresources = grouped;
 									}
 
 									if (int.TryParse(dict["fleetWin"], out _))
@@ -559,9 +559,9 @@ namespace VegaPlayerLookup
 								submitBtn.Value = 75;
 								submitBtn.Refresh();
 								Console.WriteLine("Now assessing facebook graph API..." + facebookIdLink.ToString());
-								if (apiResponse3.Length > 0)
+								if (facebookId.Length > 0)
 								{
-									object graphApiJson = RuntimeHelpers.GetObjectValue(LoadJSONDouble("https://graph.facebook.com/v2.6/", apiResponse3.ToString(), "?access_token=" + facebookApiToken.ToString()));
+									object graphApiJson = RuntimeHelpers.GetObjectValue(LoadJSONDouble("https://graph.facebook.com/v2.6/", facebookId, "?access_token=" + facebookApiToken.ToString()));
 									Console.WriteLine("Successfully retrieved response from graph API...");
 									if (graphApiJson.ToString().Length > 2 & graphApiJson.ToString().Contains("name"))
 									{
@@ -574,7 +574,7 @@ namespace VegaPlayerLookup
 											dictFacebook.Add(jp.Name, (string)jp.Value);
 										}
 
-										facebookNameLink = "https://facebook.com/profile.php?id=" + apiResponse3;
+										facebookNameLink = "https://facebook.com/profile.php?id=" + facebookId;
 										Console.WriteLine("Attempting to assign facebook json...");
 										facebookIdLink = dictFacebook["name"];
 									}
@@ -638,8 +638,8 @@ namespace VegaPlayerLookup
 					{
 						foreach (var obj in (IEnumerable)RuntimeHelpers.GetObjectValue(urlResponse))
 						{
-							object lateReference = RuntimeHelpers.GetObjectValue(obj);
-							JObject jsonCode = JObject.Parse(lateReference.ToString());
+							object entry = RuntimeHelpers.GetObjectValue(obj);
+							JObject jsonCode = JObject.Parse(entry.ToString());
 							if (Conversions.ToDouble(jsonCode.SelectToken("level").ToString()) > 0)
 							{
 								playername = jsonCode.SelectToken("alias").ToString();
@@ -655,25 +655,25 @@ namespace VegaPlayerLookup
 								object avatarResponse = RuntimeHelpers.GetObjectValue(JSONAvatar("http://api.kixeye.com:80/api/v2/users/", userID));
 								if (avatarResponse.ToString().Length > 0 && Operators.CompareString(avatarResponse.ToString(), "Cannot retrieve.", false) != 0)
 								{
-									JObject o2 = JObject.Parse(Conversions.ToString(avatarResponse));
-									List<JToken> o2Children = o2.Children().ToList();
-									var o2ChildrenEnumerator = o2Children.GetEnumerator();
-									while (o2ChildrenEnumerator.MoveNext())
+									JObject userJson = JObject.Parse(Conversions.ToString(avatarResponse));
+									List<JToken> userProperties = userJson.Children().ToList();
+									var userPropertiesEnumerator = userProperties.GetEnumerator();
+									while (userPropertiesEnumerator.MoveNext())
 									{
-										JProperty jproperty = (JProperty)o2ChildrenEnumerator.Current;
+										JProperty jproperty = (JProperty)userPropertiesEnumerator.Current;
 										string name = jproperty.Name;
 										if (Operators.CompareString(name, "avatars", false) == 0)
 										{
-											var enumerator3 = jproperty.Values().GetEnumerator();
-											while (enumerator3.MoveNext())
+											var avatarsEnumerator = jproperty.Values().GetEnumerator();
+											while (avatarsEnumerator.MoveNext())
 											{
-												JObject o3 = (JObject)enumerator3.Current;
-												string id = (string)o3["id"];
+												JObject avatar = (JObject)avatarsEnumerator.Current;
+												string id = (string)avatar["id"];
 												if (Operators.CompareString(id, "large", false) == 0)
 												{
-													if (o3["url"].ToString().Contains(".jpg"))
+													if (avatar["url"].ToString().Contains(".jpg"))
 													{
-														avatarlink = (string)o3["url"];
+														avatarlink = (string)avatar["url"];
 														break;
 													}
 													else
@@ -735,31 +735,31 @@ namespace VegaPlayerLookup
 											baseattackgainedresource = Convert.ToInt64(AntiO) + Convert.ToInt64(MineralO) + Convert.ToInt64(HeliumO) + Convert.ToInt64(ZyntO);
 										}
 
-										string g = "";
-										string g3 = "";
-										string m2 = "";
-										long baseattwinsresint = Convert.ToInt64(baseattackgainedresource);
+										string leadingDigits = "";
+										string lastThreeDigits = "";
+										string grouped = "";
+										long remaining = Convert.ToInt64(baseattackgainedresource);
 
-										int baseattnt = baseattwinsresint.ToString().Length;
-										while (baseattnt > 3)
+										int digitCount = remaining.ToString().Length;
+										while (digitCount > 3)
 										{
-											g = Conversions.ToString(baseattwinsresint).Substring(0, baseattnt - 3);
-											g3 = Conversions.ToString(baseattwinsresint).Substring(baseattnt - 3, 3);
-											m2 = "," + g3 + m2;
-											baseattwinsresint = Conversions.ToLong(g);
-											Console.WriteLine(m2);
-											baseattnt = baseattwinsresint.ToString().Length;
+											leadingDigits = Conversions.ToString(remaining).Substring(0, digitCount - 3);
+											lastThreeDigits = Conversions.ToString(remaining).Substring(digitCount - 3, 3);
+											grouped = "," + lastThreeDigits + grouped;
+											remaining = Conversions.ToLong(leadingDigits);
+											Console.WriteLine(grouped);
+											digitCount = remaining.ToString().Length;
 										}
 
-										if (Operators.CompareString(Conversions.ToString(baseattwinsresint), "", false) == 0)
+										if (Operators.CompareString(Conversions.ToString(remaining), "", false) == 0)
 										{
-											m2 = m2.Substring(1, m2.Length);
+											grouped = grouped.Substring(1, grouped.Length);
 										}
 										else
 										{
-											m2 = Conversions.ToString(baseattwinsresint) + m2;
+											grouped = Conversions.ToString(remaining) + grouped;
 										}
-										totalattackwinningresources = m2;
+										totalattackwinningresources = grouped;
 									}
 
 									if (long.TryParse(dict["baseDefenceZynthium"], out _))
@@ -780,31 +780,31 @@ namespace VegaPlayerLookup
 											baserel = Conversions.ToString(Convert.ToInt64(AntiO) + Convert.ToInt64(MineralO) + Convert.ToInt64(HeliumO) + Convert.ToInt64(ZyntO));
 										}
 
-										string g = "";
-										string g2 = "";
-										string m = "";
-										long baserelint = Convert.ToInt64(baserel);
+										string leadingDigits = "";
+										string lastThreeDigits = "";
+										string grouped = "";
+										long remaining = Convert.ToInt64(baserel);
 
-										int basedn = baserelint.ToString().Length;
-										while (basedn > 3)
+										int digitCount = remaining.ToString().Length;
+										while (digitCount > 3)
 										{
-											g = Conversions.ToString(baserelint).Substring(0, basedn - 3);
-											g2 = Conversions.ToString(baserelint).Substring(basedn - 3, 3);
-											m = "," + g2 + m;
-											baserelint = Conversions.ToLong(g);
-											Console.WriteLine(m);
-											basedn = baserelint.ToString().Length;
+											leadingDigits = Conversions.ToString(remaining).Substring(0, digitCount - 3);
+											lastThreeDigits = Conversions.ToString(remaining).Substring(digitCount - 3, 3);
+											grouped = "," + lastThreeDigits + grouped;
+											remaining = Conversions.ToLong(leadingDigits);
+											Console.WriteLine(grouped);
+											digitCount = remaining.ToString().Length;
 										}
 
-										if (Operators.CompareString(Conversions.ToString(baserelint), "", false) == 0)
+										if (Operators.CompareString(Conversions.ToString(remaining), "", false) == 0)
 										{
-											m = m.Substring(1, m.Length);
+											grouped = grouped.Substring(1, grouped.Length);
 										}
 										else
 										{
-											m = Conversions.ToString(baserelint) + m;
+											grouped = Conversions.ToString(remaining) + grouped;
 										}
-										totaldefwinningresources = m;
+										totaldefwinningresources = grouped;
 									}
 
 									if (int.TryParse(dict["fleetWin"], out _))
@@ -1086,9 +1086,9 @@ namespace VegaPlayerLookup
 
 			DateTime epoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
 
-			DateTime localepoch = epoch.AddMilliseconds(Conversions.ToDouble(milliseconds)).ToLocalTime();
+			DateTime localTime = epoch.AddMilliseconds(Conversions.ToDouble(milliseconds)).ToLocalTime();
 
-			return Conversions.ToString(localepoch) + " UTC" + (localZone.GetUtcOffset(localepoch) < TimeSpan.Zero ? "" : "+") + localZone.GetUtcOffset(localepoch).ToString().Split(':')[0];
+			return Conversions.ToString(localTime) + " UTC" + (localZone.GetUtcOffset(localTime) < TimeSpan.Zero ? "" : "+") + localZone.GetUtcOffset(localTime).ToString().Split(':')[0];
 		}
 
 		private object GetFacebookToken()
