@@ -198,7 +198,7 @@ namespace VegaPlayerLookup
 			int baseDefenceLoss = 0;
 			int fvfLoss = 0;
 			int fvfTotalfights = 0;
-			double basedefendate = 0;
+			double basedefendrate = 0;
 			string lastonline = "";
 			string level = "";
 			string medals = "";
@@ -207,19 +207,19 @@ namespace VegaPlayerLookup
 			string joined = "";
 			int baseAttWins = 0;
 			int baseAttLoss = 0;
-			string totaldefwinningresources = "";
+			string totaldefstolenresources = "";
 			int baseAttTotalfights = 0;
 			double baseattackgainedresource = 0;
 			string totalattackwinningresources = "";
-			int baseAttDraw = 0;
-			int baseDefValue = 0;
-			int basedefendTotalwins = 0;
-			int fvfdraw = 0;
+			int baseAttTotalWithDraws = 0;
+			int baseDefWins = 0;
+			int baseDefTotalWithDraws = 0;
+			int fvfTotalWithDraws = 0;
 			var custom_id = input1.Text;
 			string playername = "";
 			double baseattackrate = 0;
-			int based_totalfights = 0;
-			string baserel = "";
+			int baseDefTotalfights = 0;
+			string basedefencestolenresource = "";
 			string facebookId = "";
 			//////////////////////////////////////////
 			bool facebookcode = false;
@@ -425,13 +425,13 @@ namespace VegaPlayerLookup
 
 										checked
 										{
-											baserel = Conversions.ToString(Convert.ToInt64(AntiO) + Convert.ToInt64(MineralO) + Convert.ToInt64(HeliumO) + Convert.ToInt64(ZyntO));
+											basedefencestolenresource = Conversions.ToString(Convert.ToInt64(AntiO) + Convert.ToInt64(MineralO) + Convert.ToInt64(HeliumO) + Convert.ToInt64(ZyntO));
 										}
 
 										string leadingDigits = "";
 										string lastThreeDigits = "";
 										string grouped = "";
-										long remaining = Convert.ToInt64(baserel);
+										long remaining = Convert.ToInt64(basedefencestolenresource);
 
 										int digitCount = remaining.ToString().Length;
 										while (digitCount > 3)
@@ -452,7 +452,7 @@ namespace VegaPlayerLookup
 										{
 											grouped = Conversions.ToString(remaining) + grouped;
 										}
-										totaldefwinningresources = grouped;
+										totaldefstolenresources = grouped;
 									}
 
 									if (int.TryParse(dict["fleetWin"], out _))
@@ -460,13 +460,13 @@ namespace VegaPlayerLookup
 										fvfWins = Conversions.ToInteger(dict["fleetWin"]);
 										fvfLoss = Conversions.ToInteger(dict["fleetLoss"]);
 										fvfTotalfights = fvfWins + fvfLoss;
-										fvfdraw = checked((int)(fvfTotalfights + Convert.ToInt64(dict["fleetDraw"])));
+										fvfTotalWithDraws = checked((int)(fvfTotalfights + Convert.ToInt64(dict["fleetDraw"])));
 										fvfWinsPerc = fvfTotalfights > 0 ? Math.Round((double)fvfWins / fvfTotalfights * 100) : 0;
 
 										fvfBar.Value = checked((int)Math.Round(fvfWinsPerc));
 										lblFvfWin.Text = Conversions.ToString(fvfWins);
 										lblFvfLoss.Text = Conversions.ToString(fvfLoss);
-										lblFvfTotal.Text = Conversions.ToString(fvfdraw);
+										lblFvfTotal.Text = Conversions.ToString(fvfTotalWithDraws);
 
 										if (fvfWinsPerc <= 24)
 										{
@@ -493,13 +493,13 @@ namespace VegaPlayerLookup
 										baseAttWins = Conversions.ToInteger(dict["baseAttackWin"]);
 										baseAttLoss = Conversions.ToInteger(dict["baseAttackLoss"]);
 										baseAttTotalfights = baseAttWins + baseAttLoss;
-										baseAttDraw = checked((int)(baseAttTotalfights + Convert.ToInt64(dict["baseAttackDraw"])));
+										baseAttTotalWithDraws = checked((int)(baseAttTotalfights + Convert.ToInt64(dict["baseAttackDraw"])));
 										baseattackrate = baseAttTotalfights > 0 ? Math.Round((double)baseAttWins / baseAttTotalfights * 100) : 0;
 
 										baseattackBar.Value = checked((int)Math.Round(baseattackrate));
 										lblBasingWin.Text = Conversions.ToString(baseAttWins);
 										lblBasingLoss.Text = Conversions.ToString(baseAttLoss);
-										lblBasingTotal.Text = Conversions.ToString(baseAttDraw);
+										lblBasingTotal.Text = Conversions.ToString(baseAttTotalWithDraws);
 
 										if (baseattackrate <= 24)
 										{
@@ -522,30 +522,30 @@ namespace VegaPlayerLookup
 
 									if (int.TryParse(dict["baseDefenceWin"], out _))
 									{
-										baseDefValue = Conversions.ToInteger(dict["baseDefenceWin"]);
+										baseDefWins = Conversions.ToInteger(dict["baseDefenceWin"]);
 										baseDefenceLoss = Conversions.ToInteger(dict["baseDefenceLoss"]);
-										based_totalfights = baseDefValue + baseDefenceLoss;
-										basedefendTotalwins = checked((int)(based_totalfights + Convert.ToInt64(dict["baseDefenceDraw"])));
-										basedefendate = based_totalfights > 0 ? Math.Round((double)baseDefValue / based_totalfights * 100) : 0;
-										basedefendBar.Value = checked((int)Math.Round(basedefendate));
-										lblDefenceWin.Text = Conversions.ToString(baseDefValue);
+										baseDefTotalfights = baseDefWins + baseDefenceLoss;
+										baseDefTotalWithDraws = checked((int)(baseDefTotalfights + Convert.ToInt64(dict["baseDefenceDraw"])));
+										basedefendrate = baseDefTotalfights > 0 ? Math.Round((double)baseDefWins / baseDefTotalfights * 100) : 0;
+										basedefendBar.Value = checked((int)Math.Round(basedefendrate));
+										lblDefenceWin.Text = Conversions.ToString(baseDefWins);
 										lblDefenceLoss.Text = Conversions.ToString(baseDefenceLoss);
-										lblDefenceTotal.Text = Conversions.ToString(basedefendTotalwins);
+										lblDefenceTotal.Text = Conversions.ToString(baseDefTotalWithDraws);
 
-										if (basedefendate <= 24)
+										if (basedefendrate <= 24)
 										{
 											secretDefenceLbl.Show();
 											basedefendBar.ProgressColour = Color.FromArgb(242, 24, 24);
 										}
-										else if (basedefendate <= 49)
+										else if (basedefendrate <= 49)
 										{
 											basedefendBar.ProgressColour = Color.FromArgb(230, 118, 44);
 										}
-										else if (basedefendate <= 74)
+										else if (basedefendrate <= 74)
 										{
 											basedefendBar.ProgressColour = Color.FromArgb(230, 174, 44);
 										}
-										else if (basedefendate <= 100)
+										else if (basedefendrate <= 100)
 										{
 											basedefendBar.ProgressColour = Color.FromArgb(28, 235, 69);
 										}
@@ -614,7 +614,7 @@ namespace VegaPlayerLookup
 					jsonLEVEL.Text = level;
 					jsonPlayerID.Text = playerID;
 					jsonResourcesMilked.Text = totalattackwinningresources;
-					jsonResourcesTaken.Text = totaldefwinningresources;
+					jsonResourcesTaken.Text = totaldefstolenresources;
 					if (baseattackgainedresource > 3e+09)
 					{
 						secretResourceLbl.Show();
@@ -777,13 +777,13 @@ namespace VegaPlayerLookup
 
 										checked
 										{
-											baserel = Conversions.ToString(Convert.ToInt64(AntiO) + Convert.ToInt64(MineralO) + Convert.ToInt64(HeliumO) + Convert.ToInt64(ZyntO));
+											basedefencestolenresource = Conversions.ToString(Convert.ToInt64(AntiO) + Convert.ToInt64(MineralO) + Convert.ToInt64(HeliumO) + Convert.ToInt64(ZyntO));
 										}
 
 										string leadingDigits = "";
 										string lastThreeDigits = "";
 										string grouped = "";
-										long remaining = Convert.ToInt64(baserel);
+										long remaining = Convert.ToInt64(basedefencestolenresource);
 
 										int digitCount = remaining.ToString().Length;
 										while (digitCount > 3)
@@ -804,7 +804,7 @@ namespace VegaPlayerLookup
 										{
 											grouped = Conversions.ToString(remaining) + grouped;
 										}
-										totaldefwinningresources = grouped;
+										totaldefstolenresources = grouped;
 									}
 
 									if (int.TryParse(dict["fleetWin"], out _))
@@ -812,13 +812,13 @@ namespace VegaPlayerLookup
 										fvfWins = Conversions.ToInteger(dict["fleetWin"]);
 										fvfLoss = Conversions.ToInteger(dict["fleetLoss"]);
 										fvfTotalfights = fvfWins + fvfLoss;
-										fvfdraw = checked((int)(fvfTotalfights + Convert.ToInt64(dict["fleetDraw"])));
+										fvfTotalWithDraws = checked((int)(fvfTotalfights + Convert.ToInt64(dict["fleetDraw"])));
 										fvfWinsPerc = fvfTotalfights > 0 ? Math.Round((double)fvfWins / fvfTotalfights * 100) : 0;
 
 										fvfBar.Value = checked((int)Math.Round(fvfWinsPerc));
 										lblFvfWin.Text = Conversions.ToString(fvfWins);
 										lblFvfLoss.Text = Conversions.ToString(fvfLoss);
-										lblFvfTotal.Text = Conversions.ToString(fvfdraw);
+										lblFvfTotal.Text = Conversions.ToString(fvfTotalWithDraws);
 
 										if (fvfWinsPerc <= 24)
 										{
@@ -845,13 +845,13 @@ namespace VegaPlayerLookup
 										baseAttWins = Conversions.ToInteger(dict["baseAttackWin"]);
 										baseAttLoss = Conversions.ToInteger(dict["baseAttackLoss"]);
 										baseAttTotalfights = baseAttWins + baseAttLoss;
-										baseAttDraw = checked((int)(baseAttTotalfights + Convert.ToInt64(dict["baseAttackDraw"])));
+										baseAttTotalWithDraws = checked((int)(baseAttTotalfights + Convert.ToInt64(dict["baseAttackDraw"])));
 										baseattackrate = baseAttTotalfights > 0 ? Math.Round((double)baseAttWins / baseAttTotalfights * 100) : 0;
 
 										baseattackBar.Value = checked((int)Math.Round(baseattackrate));
 										lblBasingWin.Text = Conversions.ToString(baseAttWins);
 										lblBasingLoss.Text = Conversions.ToString(baseAttLoss);
-										lblBasingTotal.Text = Conversions.ToString(baseAttDraw);
+										lblBasingTotal.Text = Conversions.ToString(baseAttTotalWithDraws);
 
 										if (baseattackrate <= 24)
 										{
@@ -874,30 +874,30 @@ namespace VegaPlayerLookup
 
 									if (int.TryParse(dict["baseDefenceWin"], out _))
 									{
-										baseDefValue = Conversions.ToInteger(dict["baseDefenceWin"]);
+										baseDefWins = Conversions.ToInteger(dict["baseDefenceWin"]);
 										baseDefenceLoss = Conversions.ToInteger(dict["baseDefenceLoss"]);
-										based_totalfights = baseDefValue + baseDefenceLoss;
-										basedefendTotalwins = checked((int)(based_totalfights + Convert.ToInt64(dict["baseDefenceDraw"])));
-										basedefendate = based_totalfights > 0 ? Math.Round((double)baseDefValue / based_totalfights * 100) : 0;
-										basedefendBar.Value = checked((int)Math.Round(basedefendate));
-										lblDefenceWin.Text = Conversions.ToString(baseDefValue);
+										baseDefTotalfights = baseDefWins + baseDefenceLoss;
+										baseDefTotalWithDraws = checked((int)(baseDefTotalfights + Convert.ToInt64(dict["baseDefenceDraw"])));
+										basedefendrate = baseDefTotalfights > 0 ? Math.Round((double)baseDefWins / baseDefTotalfights * 100) : 0;
+										basedefendBar.Value = checked((int)Math.Round(basedefendrate));
+										lblDefenceWin.Text = Conversions.ToString(baseDefWins);
 										lblDefenceLoss.Text = Conversions.ToString(baseDefenceLoss);
-										lblDefenceTotal.Text = Conversions.ToString(basedefendTotalwins);
+										lblDefenceTotal.Text = Conversions.ToString(baseDefTotalWithDraws);
 
-										if (basedefendate <= 24)
+										if (basedefendrate <= 24)
 										{
 											secretDefenceLbl.Show();
 											basedefendBar.ProgressColour = Color.FromArgb(242, 24, 24);
 										}
-										else if (basedefendate <= 49)
+										else if (basedefendrate <= 49)
 										{
 											basedefendBar.ProgressColour = Color.FromArgb(230, 118, 44);
 										}
-										else if (basedefendate <= 74)
+										else if (basedefendrate <= 74)
 										{
 											basedefendBar.ProgressColour = Color.FromArgb(230, 174, 44);
 										}
-										else if (basedefendate <= 100)
+										else if (basedefendrate <= 100)
 										{
 											basedefendBar.ProgressColour = Color.FromArgb(28, 235, 69);
 										}
@@ -969,7 +969,7 @@ namespace VegaPlayerLookup
 					jsonLEVEL.Text = level;
 					jsonPlayerID.Text = playerID;
 					jsonResourcesMilked.Text = totalattackwinningresources;
-					jsonResourcesTaken.Text = totaldefwinningresources;
+					jsonResourcesTaken.Text = totaldefstolenresources;
 					if (baseattackgainedresource > 3e+09)
 					{
 						secretResourceLbl.Show();
@@ -1003,55 +1003,55 @@ namespace VegaPlayerLookup
 
 		private void btnCopyData_Click(object sender, EventArgs e)
 		{
-			var editer = "";
+			var copyLine = "";
 			btnCopyData.Value = 0;
 			btnCopyData.Update();
 			btnCopyData.Refresh();
 
-			if (userID.Length > 1) { editer = editer + userID + "\t"; } else { editer = editer + "Null" + "\t"; };
+			if (userID.Length > 1) { copyLine = copyLine + userID + "\t"; } else { copyLine = copyLine + "Null" + "\t"; };
 			btnCopyData.Value = 14;
 			btnCopyData.Update();
 			btnCopyData.Refresh();
 			Thread.Sleep(150);
 
-            if (playerID.Length > 1) { editer = editer + playerID + "\t"; } else { editer = editer + "Null" + "\t"; };
+            if (playerID.Length > 1) { copyLine = copyLine + playerID + "\t"; } else { copyLine = copyLine + "Null" + "\t"; };
 			btnCopyData.Value = 27;
 			btnCopyData.Update();
 			btnCopyData.Refresh();
 
-			if (jsonLEVEL.Text.Length > 0) { editer = editer + jsonLEVEL.Text + "\t"; } else { editer = editer + "Null" + "\t"; };
+			if (jsonLEVEL.Text.Length > 0) { copyLine = copyLine + jsonLEVEL.Text + "\t"; } else { copyLine = copyLine + "Null" + "\t"; };
 			btnCopyData.Value = 39;
 			btnCopyData.Update();
 			btnCopyData.Refresh();
 
-			if (jsonNAME.Text.Length > 1) { editer = editer + jsonNAME.Text + "\t"; } else { editer = editer + "Null" + "\t"; };
+			if (jsonNAME.Text.Length > 1) { copyLine = copyLine + jsonNAME.Text + "\t"; } else { copyLine = copyLine + "Null" + "\t"; };
 			btnCopyData.Value = 51;
 			btnCopyData.Update();
 			btnCopyData.Refresh();
 
-			if (jsonFBNAME.Text.Length > 1 & !jsonFBNAME.Text.Contains("Cannot")) { editer = editer + jsonFBNAME.Text + "\t"; } else { editer = editer + "Null" + "\t"; };
+			if (jsonFBNAME.Text.Length > 1 & !jsonFBNAME.Text.Contains("Cannot")) { copyLine = copyLine + jsonFBNAME.Text + "\t"; } else { copyLine = copyLine + "Null" + "\t"; };
 			btnCopyData.Value = 66;
 			btnCopyData.Update();
 			btnCopyData.Refresh();
 
-			if (facebookNameLink.Length > 1 & !facebookNameLink.Contains("Cannot")) { editer = editer + facebookNameLink + "\t"; } else { editer = editer + "Null" + "\t"; };
+			if (facebookNameLink.Length > 1 & !facebookNameLink.Contains("Cannot")) { copyLine = copyLine + facebookNameLink + "\t"; } else { copyLine = copyLine + "Null" + "\t"; };
 			btnCopyData.Value = 78;
 			btnCopyData.Update();
 			btnCopyData.Refresh();
 			Thread.Sleep(50);
 
-			if (steamIdLink.Length > 1 & !steamIdLink.Contains("recorded")) { editer = editer + steamIdLink + "\t"; } else { editer = editer + "Null" + "\t"; };
+			if (steamIdLink.Length > 1 & !steamIdLink.Contains("recorded")) { copyLine = copyLine + steamIdLink + "\t"; } else { copyLine = copyLine + "Null" + "\t"; };
 			btnCopyData.Value = 89;
 			btnCopyData.Update();
 			btnCopyData.Refresh();
 
-			if (googleIdLink.Length > 1 & !googleIdLink.Contains("recorded")) { editer = editer + googleIdLink + "\t"; } else { editer = editer + "Null" + "\t"; };
+			if (googleIdLink.Length > 1 & !googleIdLink.Contains("recorded")) { copyLine = copyLine + googleIdLink + "\t"; } else { copyLine = copyLine + "Null" + "\t"; };
 			btnCopyData.Value = 100;
 			btnCopyData.Update();
 			btnCopyData.Refresh();
 
-			Console.WriteLine(editer);
-			My.MyProject.Computer.Clipboard.SetText(editer);
+			Console.WriteLine(copyLine);
+			My.MyProject.Computer.Clipboard.SetText(copyLine);
 		}
 
 		private void checkboxSecret_CheckedChanged(object sender)
