@@ -1457,7 +1457,7 @@ namespace VegaPlayerLookup
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler eventHandler = LogInButtonWithProgress1_Click;
+				EventHandler eventHandler = submitBtn_Click;
 				if (_submitBtn != null)
 				{
 					_submitBtn.Click -= eventHandler;

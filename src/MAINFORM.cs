@@ -74,7 +74,7 @@ namespace VegaPlayerLookup
 		{
 			if (e.KeyCode == Keys.Return)
 			{
-				LogInButtonWithProgress1_Click(RuntimeHelpers.GetObjectValue(sender), e);
+				submitBtn_Click(RuntimeHelpers.GetObjectValue(sender), e);
 				e.Handled = true;
 			}
 		}
@@ -177,7 +177,7 @@ namespace VegaPlayerLookup
 			return result;
 		}
 
-		private void LogInButtonWithProgress1_Click(object sender, EventArgs e)
+		private void submitBtn_Click(object sender, EventArgs e)
 		{
 			submitBtn.Value = 0;
 			submitBtn.Refresh();
